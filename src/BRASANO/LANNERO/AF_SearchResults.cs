@@ -337,7 +337,7 @@ namespace LANNERO
 					PropertyDetails p = pd[i];
                     if ((p.Longitude != null) && (Convert.ToString(p.Longitude) != "") && (p.Latitude != null) && (Convert.ToString(p.Latitude) != ""))
                     {
-                        objHM = new HMapPoint(p.PropertyID, p.PropertyName, p.Longitude, p.Latitude);
+                        objHM = new HMapPoint(p.PropertyID, p.PropertyName, p.Latitude, p.Longitude);
                         this.lstMapPoints.Add(objHM);
                     }
 					Thread.Sleep(100);

@@ -10,6 +10,7 @@ using Android.Views;
 using Android.Widget;
 using System.Linq;
 using System.Collections.Generic;
+using System.Text;
 using Org.Json;
 
 using Android.Content.Res;

@@ -101,7 +101,7 @@ namespace LANNERO
 			llNavBar.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, iNavBarHeight);
 			llNavBar.SetY(0);
 			llNavBar.SetBackgroundResource(Resource.Drawable.header_bg);
-			Style.setHeader(Activity, llNavBar, objLong.NavBarTitle, lstNavBtn);
+			Style.setHeader(Activity, llNavBar, objLong.NavBarTitle, lstNavBtn, false);
 
 			objService = new Service();
 			SetLeftMenu();

@@ -15,45 +15,6 @@ namespace LANNERO
 		
 		public static void UpdateIdValues()
 		{
-			global::AndroidHUD.Resource.Attribute.ahBarColor = global::LANNERO.Resource.Attribute.ahBarColor;
-			global::AndroidHUD.Resource.Attribute.ahBarLength = global::LANNERO.Resource.Attribute.ahBarLength;
-			global::AndroidHUD.Resource.Attribute.ahBarWidth = global::LANNERO.Resource.Attribute.ahBarWidth;
-			global::AndroidHUD.Resource.Attribute.ahCircleColor = global::LANNERO.Resource.Attribute.ahCircleColor;
-			global::AndroidHUD.Resource.Attribute.ahDelayMillis = global::LANNERO.Resource.Attribute.ahDelayMillis;
-			global::AndroidHUD.Resource.Attribute.ahRadius = global::LANNERO.Resource.Attribute.ahRadius;
-			global::AndroidHUD.Resource.Attribute.ahRimColor = global::LANNERO.Resource.Attribute.ahRimColor;
-			global::AndroidHUD.Resource.Attribute.ahRimWidth = global::LANNERO.Resource.Attribute.ahRimWidth;
-			global::AndroidHUD.Resource.Attribute.ahSpinSpeed = global::LANNERO.Resource.Attribute.ahSpinSpeed;
-			global::AndroidHUD.Resource.Attribute.ahText = global::LANNERO.Resource.Attribute.ahText;
-			global::AndroidHUD.Resource.Attribute.ahTextColor = global::LANNERO.Resource.Attribute.ahTextColor;
-			global::AndroidHUD.Resource.Attribute.ahTextSize = global::LANNERO.Resource.Attribute.ahTextSize;
-			global::AndroidHUD.Resource.Drawable.ic_errorstatus = global::LANNERO.Resource.Drawable.ic_errorstatus;
-			global::AndroidHUD.Resource.Drawable.ic_successstatus = global::LANNERO.Resource.Drawable.ic_successstatus;
-			global::AndroidHUD.Resource.Drawable.roundedbg = global::LANNERO.Resource.Drawable.roundedbg;
-			global::AndroidHUD.Resource.Drawable.roundedbgdark = global::LANNERO.Resource.Drawable.roundedbgdark;
-			global::SQLite.Resource.String.ApplicationName = global::LANNERO.Resource.String.ApplicationName;
-			global::AndroidHUD.Resource.Id.loadingImage = global::LANNERO.Resource.Id.loadingImage;
-			global::AndroidHUD.Resource.Id.loadingProgressBar = global::LANNERO.Resource.Id.loadingProgressBar;
-			global::AndroidHUD.Resource.Id.loadingProgressWheel = global::LANNERO.Resource.Id.loadingProgressWheel;
-			global::AndroidHUD.Resource.Id.textViewStatus = global::LANNERO.Resource.Id.textViewStatus;
-			global::AndroidHUD.Resource.Layout.loading = global::LANNERO.Resource.Layout.loading;
-			global::AndroidHUD.Resource.Layout.loadingimage = global::LANNERO.Resource.Layout.loadingimage;
-			global::AndroidHUD.Resource.Layout.loadingprogress = global::LANNERO.Resource.Layout.loadingprogress;
-			global::SQLite.Resource.String.Hello = global::LANNERO.Resource.String.Hello;
-			global::AndroidHUD.Resource.String.library_name = global::LANNERO.Resource.String.library_name;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel = global::LANNERO.Resource.Styleable.ProgressWheel;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahBarColor = global::LANNERO.Resource.Styleable.ProgressWheel_ahBarColor;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahBarLength = global::LANNERO.Resource.Styleable.ProgressWheel_ahBarLength;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahBarWidth = global::LANNERO.Resource.Styleable.ProgressWheel_ahBarWidth;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahCircleColor = global::LANNERO.Resource.Styleable.ProgressWheel_ahCircleColor;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahDelayMillis = global::LANNERO.Resource.Styleable.ProgressWheel_ahDelayMillis;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahRadius = global::LANNERO.Resource.Styleable.ProgressWheel_ahRadius;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahRimColor = global::LANNERO.Resource.Styleable.ProgressWheel_ahRimColor;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahRimWidth = global::LANNERO.Resource.Styleable.ProgressWheel_ahRimWidth;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahSpinSpeed = global::LANNERO.Resource.Styleable.ProgressWheel_ahSpinSpeed;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahText = global::LANNERO.Resource.Styleable.ProgressWheel_ahText;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahTextColor = global::LANNERO.Resource.Styleable.ProgressWheel_ahTextColor;
-			global::AndroidHUD.Resource.Styleable.ProgressWheel_ahTextSize = global::LANNERO.Resource.Styleable.ProgressWheel_ahTextSize;
 		}
 		
 		public partial class Animation
@@ -1696,6 +1657,123 @@ namespace LANNERO
 			// aapt resource value: 0x7f0200ed
 			public const int x1 = 2130837741;
 			
+			// aapt resource value: 0x7f0200ef
+			public const int Btn = 2130837743;
+			
+			// aapt resource value: 0x7f0200f0
+			public const int Btn_Menu = 2130837744;
+			
+			// aapt resource value: 0x7f0200f1
+			public const int Callteele = 2130837745;
+			
+			// aapt resource value: 0x7f0200f2
+			public const int Cir_CornerEdittext = 2130837746;
+			
+			// aapt resource value: 0x7f0200f3
+			public const int Navigation_Bar = 2130837747;
+			
+			// aapt resource value: 0x7f0200f4
+			public const int Search_Inputs = 2130837748;
+			
+			// aapt resource value: 0x7f0200f5
+			public const int Searchbar = 2130837749;
+			
+			// aapt resource value: 0x7f0200f6
+			public const int Tabs = 2130837750;
+			
+			// aapt resource value: 0x7f0200f7
+			public const int background_head_red = 2130837751;
+			
+			// aapt resource value: 0x7f0200f8
+			public const int blank = 2130837752;
+			
+			// aapt resource value: 0x7f0200f9
+			public const int bt_homescroll = 2130837753;
+			
+			// aapt resource value: 0x7f0200fa
+			public const int btn_angle = 2130837754;
+			
+			// aapt resource value: 0x7f0200fb
+			public const int dropdown = 2130837755;
+			
+			// aapt resource value: 0x7f0200fc
+			public const int email = 2130837756;
+			
+			// aapt resource value: 0x7f0200fd
+			public const int header_adjustment = 2130837757;
+			
+			// aapt resource value: 0x7f0200fe
+			public const int header_bg = 2130837758;
+			
+			// aapt resource value: 0x7f0200ff
+			public const int header_footer_bg = 2130837759;
+			
+			// aapt resource value: 0x7f020100
+			public const int headerbg = 2130837760;
+			
+			// aapt resource value: 0x7f020101
+			public const int ic_back_btn = 2130837761;
+			
+			// aapt resource value: 0x7f020102
+			public const int ic_drag_icon = 2130837762;
+			
+			// aapt resource value: 0x7f020103
+			public const int ic_menu_btn = 2130837763;
+			
+			// aapt resource value: 0x7f020104
+			public const int ic_navbar_map = 2130837764;
+			
+			// aapt resource value: 0x7f020105
+			public const int ic_navbar_menu = 2130837765;
+			
+			// aapt resource value: 0x7f020106
+			public const int ic_right_arrow = 2130837766;
+			
+			// aapt resource value: 0x7f020107
+			public const int icon = 2130837767;
+			
+			// aapt resource value: 0x7f020108
+			public const int onlinechat = 2130837768;
+			
+			// aapt resource value: 0x7f020109
+			public const int preview_HM = 2130837769;
+			
+			// aapt resource value: 0x7f02010a
+			public const int search_glass = 2130837770;
+			
+			// aapt resource value: 0x7f02010b
+			public const int seekbar = 2130837771;
+			
+			// aapt resource value: 0x7f02010c
+			public const int tabbar_android = 2130837772;
+			
+			// aapt resource value: 0x7f02010d
+			public const int toptrans = 2130837773;
+			
+			// aapt resource value: 0x7f02010e
+			public const int white_btn = 2130837774;
+			
+			// aapt resource value: 0x7f02010f
+			public const int img_home_more = 2130837775;
+			
+			// aapt resource value: 0x7f020110
+			public const int img_homeType_2 = 2130837776;
+			
+			// aapt resource value: 0x7f020111
+			public const int img_homeType_3 = 2130837777;
+			
+			// aapt resource value: 0x7f020112
+			public const int img_homeType_4 = 2130837778;
+			
+			// aapt resource value: 0x7f020113
+			public const int img_homeType_6 = 2130837779;
+			
+			// aapt resource value: 0x7f020114
+			public const int img_map_icon = 2130837780;
+			
+			// aapt resource value: 0x7f020115
+			public const int btnDrag = 2130837781;
+			
 			static Drawable()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -2285,6 +2363,9 @@ namespace LANNERO
 			// aapt resource value: 0x7f0c0087
 			public const int txtInfo = 2131492999;
 			
+			// aapt resource value: 0x7f0c0087
+			public const int tvNewsInfo = 2131492999;
+			
 			// aapt resource value: 0x7f0c0041
 			public const int up = 2131492929;
 			
@@ -2308,6 +2389,117 @@ namespace LANNERO
 			
 			// aapt resource value: 0x7f0c0080
 			public const int wvImageViewer = 2131492992;
+			
+			// aapt resource value: 0x7f0c00c8
+			public const int LLMain = 2131493064;
+			
+			// aapt resource value: 0x7f0c00c9
+			public const int LLnavBar = 2131493065;
+			
+			// aapt resource value: 0x7f0c00ca
+			public const int LLpage = 2131493066;
+			
+			// aapt resource value: 0x7f0c00cb
+			public const int Layout2 = 2131493067;
+			
+			// aapt resource value: 0x7f0c00cc
+			public const int Pimgv_Popup_close = 2131493068;
+			
+			// aapt resource value: 0x7f0c00cd
+			public const int SVpage = 2131493069;
+			
+			// aapt resource value: 0x7f0c00ce
+			public const int appheader1 = 2131493070;
+			
+			// aapt resource value: 0x7f0c00cf
+			public const int back_header = 2131493071;
+			
+			// aapt resource value: 0x7f0c00d0
+			public const int bottomnav = 2131493072;
+			
+			// aapt resource value: 0x7f0c00d1
+			public const int content_frame = 2131493073;
+			
+			// aapt resource value: 0x7f0c00d2
+			public const int fPropertyDetailsHome = 2131493074;
+			
+			// aapt resource value: 0x7f0c00d3
+			public const int fPropertyDetailsSearch = 2131493075;
+			
+			// aapt resource value: 0x7f0c00d4
+			public const int fragment_container = 2131493076;
+			
+			// aapt resource value: 0x7f0c00d5
+			public const int frame_container1 = 2131493077;
+			
+			// aapt resource value: 0x7f0c00d6
+			public const int frame_container2 = 2131493078;
+			
+			// aapt resource value: 0x7f0c00d7
+			public const int frame_container3 = 2131493079;
+			
+			// aapt resource value: 0x7f0c00d8
+			public const int layoutFrame = 2131493080;
+			
+			// aapt resource value: 0x7f0c00d9
+			public const int lblTitle = 2131493081;
+			
+			// aapt resource value: 0x7f0c00da
+			public const int linearLayoutBottomTabbar = 2131493082;
+			
+			// aapt resource value: 0x7f0c00db
+			public const int llContent = 2131493083;
+			
+			// aapt resource value: 0x7f0c00dc
+			public const int llContentView = 2131493084;
+			
+			// aapt resource value: 0x7f0c00dd
+			public const int llHeaderLayout = 2131493085;
+			
+			// aapt resource value: 0x7f0c00de
+			public const int llItemBG = 2131493086;
+			
+			// aapt resource value: 0x7f0c00df
+			public const int llNavBar = 2131493087;
+			
+			// aapt resource value: 0x7f0c00e0
+			public const int llResultOrderLeft = 2131493088;
+			
+			// aapt resource value: 0x7f0c00e1
+			public const int llRoot = 2131493089;
+			
+			// aapt resource value: 0x7f0c00e2
+			public const int llTitlebar = 2131493090;
+			
+			// aapt resource value: 0x7f0c00e3
+			public const int maincontent = 2131493091;
+			
+			// aapt resource value: 0x7f0c00e4
+			public const int menuHeaderView = 2131493092;
+			
+			// aapt resource value: 0x7f0c00e5
+			public const int mobileListitem_1 = 2131493093;
+			
+			// aapt resource value: 0x7f0c00e6
+			public const int pImgv_Popup_close = 2131493094;
+			
+			// aapt resource value: 0x7f0c00e7
+			public const int pRLblTitle = 2131493095;
+			
+			// aapt resource value: 0x7f0c00e8
+			public const int pRllwrapcontent = 2131493096;
+			
+			// aapt resource value: 0x7f0c00e9
+			public const int scrollHome = 2131493097;
+			
+			// aapt resource value: 0x7f0c00ea
+			public const int scrollRoot = 2131493098;
+			
+			// aapt resource value: 0x7f0c00eb
+			public const int scrollView1 = 2131493099;
+			
+			// aapt resource value: 0x7f0c00ec
+			public const int web = 2131493100;
 			
 			static Id()
 			{
@@ -2452,6 +2644,9 @@ namespace LANNERO
 			// aapt resource value: 0x7f030023
 			public const int AL_NetworkStat = 2130903075;
 			
+			// aapt resource value: 0x7f030023
+			public const int NetworkStatus = 2130903075;
+			
 			// aapt resource value: 0x7f030024
 			public const int AL_PropertyDetails = 2130903076;
 			
@@ -2535,6 +2730,48 @@ namespace LANNERO
 			
 			// aapt resource value: 0x7f03003f
 			public const int support_simple_spinner_dropdown_item = 2130903103;
+			
+			// aapt resource value: 0x7f030040
+			public const int AF_AdvancedSearch = 2130903104;
+			
+			// aapt resource value: 0x7f030041
+			public const int AF_Browser = 2130903105;
+			
+			// aapt resource value: 0x7f030042
+			public const int AF_Chat = 2130903106;
+			
+			// aapt resource value: 0x7f030043
+			public const int AF_EventDetails = 2130903107;
+			
+			// aapt resource value: 0x7f030044
+			public const int AF_MapResults = 2130903108;
+			
+			// aapt resource value: 0x7f030045
+			public const int Contact = 2130903109;
+			
+			// aapt resource value: 0x7f030046
+			public const int FullList = 2130903110;
+			
+			// aapt resource value: 0x7f030047
+			public const int ImageViewer = 2130903111;
+			
+			// aapt resource value: 0x7f030048
+			public const int SearchPage = 2130903112;
+			
+			// aapt resource value: 0x7f030049
+			public const int bannerdialog = 2130903113;
+			
+			// aapt resource value: 0x7f03004a
+			public const int frmSearchResults = 2130903114;
+			
+			// aapt resource value: 0x7f03004b
+			public const int layout_home = 2130903115;
+			
+			// aapt resource value: 0x7f03004c
+			public const int pfeodialog = 2130903116;
+			
+			// aapt resource value: 0x7f03004d
+			public const int AF_PropertyDetails = 2130903117;
 			
 			static Layout()
 			{
