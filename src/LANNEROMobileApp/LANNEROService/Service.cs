@@ -31,7 +31,7 @@ namespace LANNERO
             myBinding.OpenTimeout = myTimeout;
             myBinding.ReceiveTimeout = myTimeout;
 
-            System.ServiceModel.EndpointAddress address = new System.ServiceModel.EndpointAddress("https://service.example/mobileappsvc/feomobileserv.svc");
+            System.ServiceModel.EndpointAddress address = GlobalContext.Instance.Endpoint(myBinding, "https://service.example/mobileappsvc/feomobileserv.svc");
             objService = new IfeomobileservClient(myBinding, address);
       
             

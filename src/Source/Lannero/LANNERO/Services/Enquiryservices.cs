@@ -7,6 +7,7 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using System.ServiceModel;
+using ServiceReference1;
 using Android.Views.InputMethods;
 using System.Collections.Generic;
 using Android.Graphics;
@@ -34,7 +35,7 @@ namespace LANNERO
 			objBinding.OpenTimeout = length;
 			objBinding.ReceiveTimeout = length;
 
-			EndpointAddress objURL = new EndpointAddress("https://middleware.example/MobileWCF/Service.svc");
+			EndpointAddress objURL = GlobalContext.Instance.Endpoint(objBinding, "https://middleware.example/MobileWCF/Service.svc");
 
 			this.objService = new ServiceClient(objBinding, objURL);
 

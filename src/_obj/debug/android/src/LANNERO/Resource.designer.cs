@@ -1774,6 +1774,9 @@ namespace LANNERO
 			// aapt resource value: 0x7f020115
 			public const int btnDrag = 2130837781;
 			
+			// aapt resource value: 0x7f020116
+			public const int btn_close = 2130837782;
+			
 			static Drawable()
 			{
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

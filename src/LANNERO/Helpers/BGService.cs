@@ -1,0 +1,6 @@
+namespace LANNERO
+{
+	public class BGService
+	{
+	}
+}
