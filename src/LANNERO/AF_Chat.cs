@@ -9,7 +9,6 @@ using Android.Widget;
 
 using AndroidHUD;
 using System.Threading;
-using LANNERO.Validation;
 
 using Android.Locations;
 using LANNERO.LocalDB;

@@ -18,24 +18,18 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Security;
 using System.Security.Cryptography.X509Certificates;
 using LANNERO.LocalDB;
-using Java.Net;
 using System.Security.Cryptography;
 using Android.Locations;
-using LANNERO.Validation;
-using Java.Util;
 
 using Android.Webkit;
 using Android.Graphics.Drawables;
 
 
-using Xamarin.Social.Services;
 using Android.Util;
 
 using LANNERO;
 using System.Data.SqlTypes;
-using Android.Hardware;
 using Android.Provider;
-using Android.Media;
 using Android.Graphics.Drawables;
 
 

@@ -4,7 +4,6 @@ using Android.Content;
 using Android.OS;
 using Android.Content.PM;
 using Android.Graphics;
-using Java.IO;
 using LANNERO;
 using PushSharp;
 using Android.Util;

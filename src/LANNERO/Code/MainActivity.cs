@@ -9,7 +9,6 @@ using Android.Util;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Preferences;
 using Android.Graphics;
 using Android.Net;
 using Android.Locations;
@@ -20,7 +19,6 @@ using Android.Provider;
 using PushSharp.Client;
 using Xamarin.Facebook;
 using Android.Gms.Analytics;
-using Android.Telephony;
 namespace LANNERO
 {
 	[Activity (Label = "LANNERO")]	

@@ -11,7 +11,6 @@ using Android.Widget;
 using System.Linq;
 using System.Collections.Generic;
 using System.Text;
-using Org.Json;
 
 using Android.Content.Res;
 using Android.Text;

@@ -9,8 +9,6 @@ using SQLite;
 
 using System.IO;
 using System.Linq;
-using Java.Util.Concurrent;
-using Java.Util.Concurrent.Atomic;
 using Android.Graphics;
 using System.ServiceModel;
 

@@ -16,7 +16,6 @@ using Android.Locations;
 
 using AndroidHUD;
 using LANNERO.LocalDB;
-using Android.Support.V4.Widget;
 
 namespace LANNERO
 {

@@ -10,7 +10,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using AndroidHUD;
-using Java.Net;
 using System.Timers;
 using System.Threading;
 using LANNERO.LocalDB;

@@ -8,7 +8,6 @@ using Android.App;
 using Android.Locations;
 using AndroidHUD;
 using Android.Content;
-using Java.Interop;
 
 namespace LANNERO
 {

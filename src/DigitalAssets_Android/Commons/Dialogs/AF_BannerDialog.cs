@@ -6,10 +6,8 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Text;
-using Android.Text.Method;
 using Android.Views;
 using Android.Widget;
-using Android.Views.InputMethods;
 using Java.Lang;
 
 namespace LANNERO

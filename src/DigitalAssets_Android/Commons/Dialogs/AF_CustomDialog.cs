@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Text;
 using Android.Widget;
 using Android.Views;
-using Android.Views.InputMethods;
 using Android.Graphics;
 
 namespace LANNERO

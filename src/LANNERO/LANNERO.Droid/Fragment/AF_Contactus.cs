@@ -9,26 +9,16 @@ using Android.Views;
 using Android.Widget;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using System.Json;
-using Android.Graphics.Drawables.Shapes;
-using Android.Telephony;
 using Android.Text;
-using Android.Support.V4.Widget;
 using System.ServiceModel;
-using Android.Hardware;
 using LANNERO.LocalDB;
 
-using Android.Support.V4.View;
 using Android.Provider;
 using System.Text.RegularExpressions;
 using LANNERO;
 using AndroidHUD;
-using Xamarin.Social;
 using Xamarin.Facebook;
 using Android.Util;
-using Android.Views.InputMethods;
-using LANNERO.LocalDB.Services;
-using LANNERO.LocalDB.Sync.Offline;
 
 #endregion
 

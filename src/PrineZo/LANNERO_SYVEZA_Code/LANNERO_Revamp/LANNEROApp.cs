@@ -10,7 +10,6 @@ using Android.OS;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Content.PM;
-using Android.Gms.Gcm;
 using Android.Util;
 using Android.Provider;
 using System.ServiceModel;

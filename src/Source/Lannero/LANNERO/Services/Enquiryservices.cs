@@ -8,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 using System.ServiceModel;
 using ServiceReference1;
-using Android.Views.InputMethods;
 using System.Collections.Generic;
 using Android.Graphics;
 

@@ -7,14 +7,12 @@ using Android.Widget;
 using System.Collections.Generic;
 using Android.Graphics;
 using Android.Provider;
-using Java.Util;
 using Android.Graphics.Drawables;
 using Android.Text;
 using Android.Content;
 using AndroidHUD;
 using Android.Webkit;
 using Android.Content.PM;
-using Android.Views.InputMethods;
 
 namespace LANNERO
 {
