@@ -61,7 +61,7 @@ namespace LANNERO
 		{
 			base.OnCreate (savedInstanceState);
 
-			AppSettings.TrackView(this.Activity, "Chat Page");
+			LocalDB.AppSettings.TrackView(this.Activity, "Chat Page");
 		}
 
 		/// <summary>

@@ -47,7 +47,7 @@ namespace LANNERO
 		{
 			base.OnCreate (savedInstanceState);
 
-			AppSettings.TrackView(this.Activity, "Event Details Page");
+			LocalDB.AppSettings.TrackView(this.Activity, "Event Details Page");
 		}
 
 

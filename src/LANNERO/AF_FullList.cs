@@ -54,7 +54,7 @@ namespace LANNERO
 		{
 			base.OnCreate (savedInstanceState);
 
-			AppSettings.TrackView(this.Activity, "Property full list Page");
+			LocalDB.AppSettings.TrackView(this.Activity, "Property full list Page");
 		}
 
 		public override Android.Views.View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)

@@ -56,7 +56,7 @@ namespace LANNERO
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            AppSettings.TrackView(Activity, "Map Search Results Page");
+            LocalDB.AppSettings.TrackView(Activity, "Map Search Results Page");
         }
         public bool SingleProperty { get; set; }
         public string Latitude { get; set; }
