@@ -208,6 +208,15 @@ namespace Android.StandIn
 			});
 		}
 
+		/// <summary>A file the app ships beside its assembly (or one folder down, where the build put it there).</summary>
+		public static string AppFile (string relative)
+		{
+			var path = Path.Combine (AppDir, relative);
+			if (File.Exists (path))
+				return path;
+			return Directory.GetDirectories (AppDir).Select (d => Path.Combine (d, relative)).FirstOrDefault (File.Exists) ?? path;
+		}
+
 		public static void Stop ()
 		{
 			if (Ui != null)
@@ -272,8 +281,8 @@ namespace Android.StandIn
 				var top = Top;
 				OtherAppShowing = intent;
 				if (top != null && Foreground) {
-					top.PerformPause ();
-					top.PerformStop ();
+					Guard (top.PerformPause);
+					Guard (top.PerformStop);
 				}
 				Foreground = false;
 				return;
@@ -281,21 +290,30 @@ namespace Android.StandIn
 			OtherAppShowing = null;
 			var prev = Top;
 			if (prev != null && prev.resumed)
-				prev.PerformPause ();
+				Guard (prev.PerformPause);
 			var a = (Activity)Activator.CreateInstance (intent.Component);
 			a.Intent = intent;
 			Stack.Add (a);
 			Foreground = true;
-			a.PerformCreate ();
-			if (a.finishing)
-				return;
-			a.PerformStart ();
-			a.PerformResume ();
+			Guard (a.PerformCreate);
+			if (!a.finishing) {
+				Guard (a.PerformStart);
+				Guard (a.PerformResume);
+			}
 			if (prev != null && Stack.Contains (prev)) {
-				prev.PerformStop ();
+				Guard (prev.PerformStop);
 				var attr = prev.GetType ().GetCustomAttribute<ActivityAttribute> ();
 				if (attr != null && attr.NoHistory)
 					FinishNow (prev);
+			}
+		}
+
+		static void Guard (Action lifecycle)
+		{
+			try {
+				lifecycle ();
+			} catch (Exception e) {
+				Crash (e);
 			}
 		}
 
@@ -311,19 +329,19 @@ namespace Android.StandIn
 				return;
 			bool wasTop = a == Top;
 			if (a.resumed)
-				a.PerformPause ();
+				Guard (a.PerformPause);
 			Stack.Remove (a);
 			if (wasTop && Foreground) {
 				var next = Top;
 				if (next != null) {
-					next.PerformStart ();
-					next.PerformResume ();
+					Guard (next.PerformStart);
+					Guard (next.PerformResume);
 				} else
 					Foreground = false;
 			}
 			if (a.started)
-				a.PerformStop ();
-			a.PerformDestroy ();
+				Guard (a.PerformStop);
+			Guard (a.PerformDestroy);
 		}
 
 		public static void Home ()

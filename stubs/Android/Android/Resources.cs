@@ -98,7 +98,7 @@ namespace Android.StandIn
 			return all.FirstOrDefault ();
 		}
 
-		public static string LayoutFile (string name) { return Path.Combine (Platform.AppDir, "Resources", "layout", name + ".axml"); }
+		public static string LayoutFile (string name) { return Platform.AppFile (Path.Combine ("Resources", "layout", name + ".axml")); }
 	}
 
 	/// <summary>Builds views from a layout file.</summary>

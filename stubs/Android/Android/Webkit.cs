@@ -54,7 +54,7 @@ namespace Android.Webkit
 			Url = url;
 			Html = null;
 			if (url != null && url.StartsWith (Assets)) {
-				var file = Path.Combine (Platform.AppDir, "Assets", url.Substring (Assets.Length));
+				var file = Platform.AppFile (Path.Combine ("Assets", url.Substring (Assets.Length)));
 				Html = File.Exists (file) ? File.ReadAllText (file) : "<h1>Web page not available</h1>";
 			}
 			Finished ();
