@@ -99,11 +99,13 @@ namespace Device
 			}
 		}
 
-		/// <summary>Stops the UI thread; the app's own threads are left to end on their own.</summary>
+		/// <summary>Lets the work in hand finish (at most 5 s, so that the app's threads waiting on it end),
+		/// then stops the UI thread.</summary>
 		public void Dispose ()
 		{
 			if (engine == null)
 				return;
+			Call ("Settle", 5000);
 			Call ("Stop");
 			engine = null;
 			Environment.SetEnvironmentVariable ("HOME", oldHome);

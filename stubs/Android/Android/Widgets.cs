@@ -113,7 +113,8 @@ namespace Android.Widget
 
 	public class EditText : TextView
 	{
-		public EditText (Context context) : base (context) { }
+		/// <summary>A field takes the taps on it (to type), as on Android.</summary>
+		public EditText (Context context) : base (context) { clickable = true; }
 	}
 
 	public class AutoCompleteTextView : EditText
