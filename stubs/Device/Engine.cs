@@ -412,7 +412,7 @@ namespace Device
 		static View Handler (View v)
 		{
 			for (; v != null; v = v.Parent) {
-				if (v.Parent is ListView || v.touchListener != null || v.Clickable)
+				if (v.Parent is ListView || v.touchListener != null || v.clickable)
 					return v;
 			}
 			return null;

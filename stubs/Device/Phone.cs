@@ -49,7 +49,8 @@ namespace Device
 		{
 			if (engine != null)
 				throw new InvalidOperationException ("already started");
-			Directory.CreateDirectory (dataDir);
+			// SpecialFolder.Personal is $HOME/Documents here, and only when it exists: sqlite-net's notes.db goes there.
+			Directory.CreateDirectory (Path.Combine (dataDir, "Documents"));
 			oldHome = Environment.GetEnvironmentVariable ("HOME");
 			Environment.SetEnvironmentVariable ("HOME", dataDir);
 			if (server != null)

@@ -40,7 +40,7 @@ namespace Android.App
 	public sealed class IntentFilterAttribute : Attribute
 	{
 		public IntentFilterAttribute (string [] actions) { Actions = actions; }
-		public string [] Actions { get; private set; }
+		internal string [] Actions { get; private set; }
 		public string [] Categories { get; set; }
 		public int Priority { get; set; }
 	}
@@ -63,7 +63,6 @@ namespace Android.App
 		public Window Window { get { return window ?? (window = new Window (this)); } }
 		public FragmentManager FragmentManager { get { return fragments ?? (fragments = new FragmentManager (this)); } }
 		public ScreenOrientation RequestedOrientation { get; set; }
-		public bool IsFinishing { get { return finishing; } }
 
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
 		protected virtual void OnStart () { }
@@ -71,7 +70,6 @@ namespace Android.App
 		protected virtual void OnResume () { }
 		protected virtual void OnPause () { }
 		protected virtual void OnStop () { }
-		protected virtual void OnDestroy () { }
 
 		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent e) { return false; }
 
@@ -82,7 +80,7 @@ namespace Android.App
 				Finish ();
 		}
 
-		public void Finish () { Platform.Finish (this); }
+		internal void Finish () { Platform.Finish (this); }
 
 		public bool RequestWindowFeature (WindowFeatures featureId) { return true; }
 
@@ -156,7 +154,6 @@ namespace Android.App
 		{
 			finishing = true;
 			dialogs.Clear ();
-			OnDestroy ();
 		}
 	}
 
@@ -168,22 +165,14 @@ namespace Android.App
 		internal readonly List<IServiceConnection> connections = new List<IServiceConnection> ();
 
 		public virtual void OnCreate () { }
-		public virtual StartCommandResult OnStartCommand (Intent intent, StartCommandFlags flags, int startId) { return StartCommandResult.NotSticky; }
+		internal virtual void OnStartCommand (Intent intent, int startId) { }
 		public abstract IBinder OnBind (Intent intent);
-		public virtual bool OnUnbind (Intent intent) { return false; }
-		public virtual void OnDestroy () { }
-
-		public void StopSelf ()
+		internal void StopSelf ()
 		{
 			started = false;
 			Platform.Post (() => Platform.StopIfUnused (this));
 		}
 	}
-
-	public enum StartCommandResult { NotSticky = 2 }
-
-	[Flags]
-	public enum StartCommandFlags { None = 0 }
 
 	/// <summary>Handles each started intent in turn on its own worker thread.</summary>
 	public abstract class IntentService : Service
@@ -198,18 +187,17 @@ namespace Android.App
 
 		public override IBinder OnBind (Intent intent) { return null; }
 
-		public override StartCommandResult OnStartCommand (Intent intent, StartCommandFlags flags, int startId)
+		internal override void OnStartCommand (Intent intent, int startId)
 		{
 			lock (queue) {
 				queue.Enqueue (intent);
 				if (working)
-					return StartCommandResult.NotSticky;
+					return;
 				working = true;
 			}
 			Platform.BeginWork ();
 			var worker = new Thread (Work) { IsBackground = true, Name = GetType ().Name };
 			worker.Start ();
-			return StartCommandResult.NotSticky;
 		}
 
 		void Work ()
@@ -322,14 +310,11 @@ namespace Android.App
 
 		public Notification (int icon, string tickerText)
 		{
-			Icon = icon;
-			TickerText = tickerText;
+			Title = tickerText;
 		}
 
-		public int Icon { get; private set; }
-		public string TickerText { get; private set; }
-		public string Title { get; private set; }
-		public string Text { get; private set; }
+		internal string Title { get; private set; }
+		internal string Text { get; private set; }
 		public NotificationFlags Flags { get; set; }
 
 		public void SetLatestEventInfo (Context context, string contentTitle, string contentText, PendingIntent contentIntent)

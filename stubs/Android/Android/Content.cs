@@ -20,11 +20,9 @@ namespace Android.Content
 		public const string AlarmService = "alarm";
 		public const string ConnectivityService = "connectivity";
 		public const string NotificationService = "notification";
-		public const string LayoutInflaterService = "layout_inflater";
 
 		public string PackageName { get { return Platform.PackageName; } }
 		public Resources Resources { get { return Resources.Instance; } }
-		public Context ApplicationContext { get { return Platform.Application; } }
 		public ContentResolver ContentResolver { get { return ContentResolver.Instance; } }
 
 		public virtual LayoutInflater LayoutInflater { get { return new LayoutInflater (this); } }
@@ -35,7 +33,6 @@ namespace Android.Content
 			case AlarmService: return AlarmManager.Instance;
 			case ConnectivityService: return new ConnectivityManager ();
 			case NotificationService: return NotificationManager.Instance;
-			case LayoutInflaterService: return LayoutInflater;
 			}
 			return null;
 		}
@@ -52,11 +49,7 @@ namespace Android.Content
 		public virtual void StartActivity (Intent intent) { Platform.StartActivity (intent); }
 		public void StartActivity (Type type) { StartActivity (new Intent (this, type)); }
 
-		public ComponentName StartService (Intent service)
-		{
-			Platform.StartService (service);
-			return new ComponentName (PackageName, service.Component?.FullName ?? service.Action);
-		}
+		internal void StartService (Intent service) { Platform.StartService (service); }
 
 		public bool BindService (Intent service, IServiceConnection conn, Bind flags)
 		{
@@ -67,7 +60,7 @@ namespace Android.Content
 			if (s.binder == null)
 				s.binder = s.OnBind (service);
 			var binder = s.binder;
-			Platform.Post (() => conn.OnServiceConnected (new ComponentName (PackageName, s.GetType ().FullName), binder));
+			Platform.Post (() => conn.OnServiceConnected (new ComponentName (), binder));
 			return true;
 		}
 
@@ -76,7 +69,6 @@ namespace Android.Content
 			foreach (var s in Platform.Services.Values.Where (s => s.connections.Contains (conn)).ToList ()) {
 				s.connections.Remove (conn);
 				if (s.connections.Count == 0) {
-					s.OnUnbind (null);
 					s.binder = null;
 					Platform.StopIfUnused (s);
 				}
@@ -94,7 +86,6 @@ namespace Android.Content
 			Platform.Receivers.RemoveAll (r => r.Receiver == receiver);
 		}
 
-		public void SendBroadcast (Intent intent) { Platform.Broadcast (intent, false); }
 		public void SendOrderedBroadcast (Intent intent, string receiverPermission) { Platform.Broadcast (intent, true); }
 	}
 
@@ -169,12 +160,7 @@ namespace Android.Content
 		public int Priority { get; set; }
 	}
 
-	public class ComponentName : Java.Lang.Object
-	{
-		public ComponentName (string pkg, string cls) { PackageName = pkg; ClassName = cls; }
-		public string PackageName { get; private set; }
-		public string ClassName { get; private set; }
-	}
+	public class ComponentName : Java.Lang.Object { }
 
 	public abstract class BroadcastReceiver : Java.Lang.Object
 	{
@@ -195,11 +181,7 @@ namespace Android.Content
 		void Cancel ();
 	}
 
-	public class DialogClickEventArgs : EventArgs
-	{
-		public DialogClickEventArgs (int which) { Which = which; }
-		public int Which { get; private set; }
-	}
+	public class DialogClickEventArgs : EventArgs { }
 
 	public class ClipData : Java.Lang.Object
 	{

@@ -20,10 +20,8 @@ namespace Android.App
 		public FragmentManager FragmentManager { get { return Activity?.FragmentManager; } }
 		/// <summary>The id of the container the fragment was added to.</summary>
 		public int Id { get; internal set; }
-		public string Tag { get; internal set; }
+		internal string Tag { get; set; }
 		public View View { get; internal set; }
-		public bool IsHidden { get { return hidden; } }
-		public bool IsAdded { get { return added; } }
 		public Android.Content.Res.Resources Resources { get { return Android.Content.Res.Resources.Instance; } }
 
 		public virtual void OnCreate (Bundle savedInstanceState) { }
@@ -42,9 +40,7 @@ namespace Android.App
 		internal FragmentManager (Activity activity) { this.activity = activity; }
 
 		public FragmentTransaction BeginTransaction () { return new FragmentTransaction (this); }
-		public int BackStackEntryCount { get { return backStack.Count; } }
-
-		public bool PopBackStackImmediate ()
+		internal bool PopBackStackImmediate ()
 		{
 			if (backStack.Count == 0)
 				return false;
@@ -53,8 +49,6 @@ namespace Android.App
 			t.Reverse ();
 			return true;
 		}
-
-		public void PopBackStack () { Platform.Post (() => PopBackStackImmediate ()); }
 
 		internal void Attach (Fragment f, int containerId, string tag)
 		{
@@ -207,7 +201,7 @@ namespace Android.App
 		}
 
 		public Window Window { get { return window ?? (window = new Window (owner)); } }
-		public bool IsShowing { get { return owner != null && owner.dialogs.Contains (this); } }
+		internal bool IsShowing { get { return owner != null && owner.dialogs.Contains (this); } }
 
 		public void SetContentView (View view)
 		{
@@ -236,7 +230,6 @@ namespace Android.App
 	public class DialogFragment : Fragment
 	{
 		public Dialog Dialog { get; private set; }
-		public bool Cancelable { get; set; } = true;
 
 		public void Show (FragmentTransaction transaction, string tag)
 		{
@@ -255,7 +248,6 @@ namespace Android.App
 		internal void Open ()
 		{
 			Dialog = new Dialog (Activity);
-			Dialog.cancelable = Cancelable;
 			Dialog.Dismissed += (sender, e) => {
 				OnDismiss (Dialog);
 				if (added)
@@ -316,7 +308,7 @@ namespace Android.App
 					var button = new Button (context) { Text = b.Item1 };
 					var spec = b;
 					button.Click += (sender, e) => {
-						spec.Item2?.Invoke (dialog, new DialogClickEventArgs (spec.Item3));
+						spec.Item2?.Invoke (dialog, new DialogClickEventArgs ());
 						dialog.Dismiss ();
 					};
 					panel.AddView (button);

@@ -29,7 +29,7 @@ namespace Android.Graphics
 	public class Typeface : Java.Lang.Object
 	{
 		Typeface (bool bold) { IsBold = bold; }
-		public bool IsBold { get; private set; }
+		internal bool IsBold { get; private set; }
 		public static readonly Typeface Default = new Typeface (false);
 		public static readonly Typeface DefaultBold = new Typeface (true);
 	}

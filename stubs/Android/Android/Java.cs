@@ -8,9 +8,7 @@ namespace Java.Lang
 	public class Object : IDisposable
 	{
 		public Object () { }
-		public Object (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { Handle = handle; }
-
-		public IntPtr Handle { get; private set; }
+		public Object (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { }
 
 		// Disposing a peer only drops the managed handle: the Android object lives on.
 		public void Dispose () { Dispose (true); }

@@ -86,7 +86,6 @@ namespace Android.Util
 	{
 		public int WidthPixels { get { return 480; } }
 		public int HeightPixels { get { return 800; } }
-		public float Density { get { return 1.5f; } }
 	}
 
 	public static class Log

@@ -385,7 +385,7 @@ namespace Android.StandIn
 					dialog.Cancel ();
 				return;
 			}
-			if (!top.OnKeyDown (Keycode.Back, new KeyEvent (KeyEventActions.Down, Keycode.Back)))
+			if (!top.OnKeyDown (Keycode.Back, new KeyEvent (Keycode.Back)))
 				top.OnBackPressed ();
 		}
 
@@ -461,7 +461,7 @@ namespace Android.StandIn
 					return;
 				}
 				s.started = true;
-				s.OnStartCommand (intent, 0, ++s.startId);
+				s.OnStartCommand (intent, ++s.startId);
 			});
 		}
 
@@ -469,7 +469,6 @@ namespace Android.StandIn
 		{
 			if (!s.started && s.connections.Count == 0 && Services.ContainsValue (s)) {
 				Services.Remove (s.GetType ());
-				s.OnDestroy ();
 			}
 		}
 

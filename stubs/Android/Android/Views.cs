@@ -30,8 +30,6 @@ namespace Android.Views
 
 	public enum Keycode { Back = 4 }
 
-	public enum KeyEventActions { Down = 0, Up = 1 }
-
 	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3 }
 
 	public enum DragAction { Started = 1, Location = 2, Drop = 3, Ended = 4, Entered = 5, Exited = 6 }
@@ -60,9 +58,7 @@ namespace Android.Views
 		public virtual int Id { get { return id; } set { id = value; } }
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
 		public bool Enabled { get; set; } = true;
-		public bool Clickable { get { return clickable; } set { clickable = value; } }
-		public Drawable Background { get { return background; } }
-		public ViewTreeObserver ViewTreeObserver { get { return observer ?? (observer = new ViewTreeObserver ()); } }
+						public ViewTreeObserver ViewTreeObserver { get { return observer ?? (observer = new ViewTreeObserver ()); } }
 
 		public ViewStates Visibility {
 			get { return visibility; }
@@ -78,15 +74,15 @@ namespace Android.Views
 
 		// ---- position and size (values only; no layout pass) ----
 		public float GetX () { return x; }
-		public float GetY () { return y; }
+		internal float GetY () { return y; }
 		public void SetX (float x) { this.x = x; }
 		public void SetY (float y) { this.y = y; }
 		public int Left { get { return (int)x; } }
 		public int Width { get { return Math.Max (0, LayoutParameters?.Width ?? 0); } }
 		public int PaddingLeft { get; private set; }
-		public int PaddingTop { get; private set; }
+		internal int PaddingTop { get; private set; }
 		public int PaddingRight { get; private set; }
-		public int PaddingBottom { get; private set; }
+		internal int PaddingBottom { get; private set; }
 
 		public void SetPadding (int left, int top, int right, int bottom)
 		{
@@ -119,7 +115,7 @@ namespace Android.Views
 
 		internal bool HasClickHandler { get { return click != null; } }
 
-		public bool PerformClick ()
+		internal bool PerformClick ()
 		{
 			var handler = click;
 			if (handler == null)
@@ -237,7 +233,7 @@ namespace Android.Views
 			children.Clear ();
 		}
 
-		public void BringChildToFront (View child)
+		internal void BringChildToFront (View child)
 		{
 			if (children.Remove (child))
 				children.Add (child);
@@ -278,7 +274,7 @@ namespace Android.Views
 	{
 		internal Window (Context context) { DecorView = new FrameLayout (context); }
 
-		public FrameLayout DecorView { get; private set; }
+		internal FrameLayout DecorView { get; private set; }
 		public bool RequestFeature (WindowFeatures featureId) { return true; }
 		public void ClearFlags (WindowManagerFlags flags) { }
 		public void SetSoftInputMode (SoftInput mode) { }
@@ -287,9 +283,7 @@ namespace Android.Views
 
 	public class KeyEvent : Java.Lang.Object
 	{
-		public KeyEvent (KeyEventActions action, Keycode code) { Action = action; KeyCode = code; }
-		public KeyEventActions Action { get; private set; }
-		public Keycode KeyCode { get; private set; }
+		internal KeyEvent (Keycode code) { }
 	}
 
 	public class MotionEvent : Java.Lang.Object
@@ -298,7 +292,7 @@ namespace Android.Views
 		internal MotionEvent (MotionEventActions action, float x, float y) { Action = action; this.x = x; this.y = y; }
 		public MotionEventActions Action { get; private set; }
 		public float GetX () { return x; }
-		public float GetY () { return y; }
+		internal float GetY () { return y; }
 	}
 
 	public class DragEvent : Java.Lang.Object

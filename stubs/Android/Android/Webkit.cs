@@ -42,7 +42,7 @@ namespace Android.Webkit
 		public WebView (Context context) : base (context) { Settings = new WebSettings (); }
 
 		public WebSettings Settings { get; private set; }
-		public string Url { get; private set; }
+		internal string Url { get; private set; }
 		/// <summary>The HTML shown, when it was given or read from the app's assets.</summary>
 		internal string Html { get; private set; }
 

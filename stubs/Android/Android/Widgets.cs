@@ -32,7 +32,7 @@ namespace Android.Widget
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
 			public LayoutParams (int width, int height, float weight) : base (width, height) { Weight = weight; }
-			public float Weight { get; set; }
+			internal float Weight { get; set; }
 		}
 	}
 
@@ -98,7 +98,7 @@ namespace Android.Widget
 
 		public string Hint { get; set; }
 		public GravityFlags Gravity { get; set; }
-		public Color TextColor { get; private set; }
+		internal Color TextColor { get; private set; }
 		public float TextSize { get; private set; } = 22.5f;
 		public Typeface Typeface { get; private set; }
 		public TextPaint Paint { get { return paint ?? (paint = new TextPaint ()); } }
@@ -290,7 +290,7 @@ namespace Android.Widget
 
 			public SeekBar SeekBar { get; private set; }
 			public int Progress { get; private set; }
-			public bool FromUser { get; private set; }
+			internal bool FromUser { get; private set; }
 		}
 	}
 }

@@ -175,7 +175,7 @@ namespace Android.Gms.Maps.Model
 	public class Circle : Java.Lang.Object
 	{
 		internal Circle (LatLng center, double radius) { Center = center; Radius = radius; }
-		public LatLng Center { get; private set; }
-		public double Radius { get; private set; }
+		internal LatLng Center { get; private set; }
+		internal double Radius { get; private set; }
 	}
 }
