@@ -108,7 +108,18 @@ namespace Device
 			return "! unknown command: " + verb;
 		}
 
-		static string Ui (Func<string> f) { return Platform.Ui.Invoke (f); }
+		/// <summary>On the UI thread; what the app's code throws there is a crash, as on a phone.</summary>
+		static string Ui (Func<string> f)
+		{
+			return Platform.Ui.Invoke (() => {
+				try {
+					return f ();
+				} catch (Exception e) {
+					Platform.Crash (e);
+					return null;
+				}
+			});
+		}
 
 		// ---- settling ----
 
@@ -244,7 +255,7 @@ namespace Device
 		}
 
 		/// <summary>A horizontal scroller shows the items at least half inside its width from ScrollX.</summary>
-		IEnumerable<View> InViewport (HorizontalScrollView scroller)
+		static IEnumerable<View> InViewport (HorizontalScrollView scroller)
 		{
 			var content = scroller.children.FirstOrDefault () as ViewGroup;
 			if (content == null || content.children.Any (c => (c.LayoutParameters?.Width ?? 0) <= 0))
@@ -321,13 +332,11 @@ namespace Device
 			var group = v as ViewGroup;
 			if (group == null || v is WebView)
 				yield break;
-			var children = v is HorizontalScrollView ? ScrollerItems ((HorizontalScrollView)v) : group.children;
+			var children = v is HorizontalScrollView ? InViewport ((HorizontalScrollView)v) : group.children;
 			foreach (var c in children.ToList ())
 				foreach (var d in Shown (c))
 					yield return d;
 		}
-
-		static IEnumerable<View> ScrollerItems (HorizontalScrollView v) { return v.children; }
 
 		static string Shows (View v)
 		{
@@ -351,7 +360,10 @@ namespace Device
 				var name = what.Substring (1);
 				if (name == "map")
 					return all.Where (v => v is MapView).ToList ();
-				return all.Where (v => (v as ImageView)?.Drawable?.Description == what || v.background?.Description == what).ToList ();
+				Func<View, string> image = v => ((v as ImageView)?.Drawable ?? v.background)?.Description;
+				var named = all.Where (v => image (v) == what).ToList ();
+				// else part of what the image line shows: its address, or "bitmap" for a decoded one
+				return named.Count > 0 ? named : all.Where (v => v is ImageView && image (v) != null && image (v).Contains (name)).ToList ();
 			}
 			Func<string, bool> [] tests = {
 				s => s == what,
