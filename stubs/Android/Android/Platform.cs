@@ -208,13 +208,10 @@ namespace Android.StandIn
 			});
 		}
 
-		/// <summary>A file the app ships beside its assembly (or one folder down, where the build put it there).</summary>
+		/// <summary>A file the app ships beside its assembly.</summary>
 		public static string AppFile (string relative)
 		{
-			var path = Path.Combine (AppDir, relative);
-			if (File.Exists (path))
-				return path;
-			return Directory.GetDirectories (AppDir).Select (d => Path.Combine (d, relative)).FirstOrDefault (File.Exists) ?? path;
+			return Path.Combine (AppDir, relative);
 		}
 
 		public static void Stop ()
