@@ -52,16 +52,15 @@ namespace LANNERO.Tests
 		{
 			using (var h = Open ()) {
 				h.Run ("tap Search");
-				h.Run ("tap @ic_navbar_menu");
-				h.Run ("tap Properties in the East");
-
 				string map = h.Run ("tap @ic_navbar_map");
-				Assert.Contains ("marker \"Tampines Greenview\" at 1.3526,103.9447", map);
+				Assert.Contains ("marker \"Marina Vista\" at 1.2816,103.8636", map);
 				Assert.Contains ("marker \"Bedok Seaside\" at 1.324,103.93", map);
 
+				// a property shows only the sections it has
 				string details = h.Run ("marker Bedok Seaside");
-				Assert.Contains ("Property Details", details);
 				Assert.Contains ("Compact freehold apartments near East Coast Park.", details);
+				Assert.Contains ("Location", details);
+				Assert.DoesNotContain ("Facilities", details);
 			}
 		}
 
