@@ -56,11 +56,24 @@ namespace LANNERO.Tests
 				Assert.Contains ("marker \"Marina Vista\" at 1.2816,103.8636", map);
 				Assert.Contains ("marker \"Bedok Seaside\" at 1.324,103.93", map);
 
+				// its region menu shows only that region's markers
+				h.Run ("tap @Btn_Menu");
+				string east = h.Run ("tap Properties in the East");
+				Assert.Contains ("marker \"Tampines Greenview\" at 1.3526,103.9447", east);
+				Assert.Contains ("marker \"Bedok Seaside\" at 1.324,103.93", east);
+				Assert.DoesNotContain ("Marina Vista", east);
+
 				// a property shows only the sections it has
 				string details = h.Run ("marker Bedok Seaside");
 				Assert.Contains ("Compact freehold apartments near East Coast Park.", details);
 				Assert.Contains ("Location", details);
 				Assert.DoesNotContain ("Facilities", details);
+
+				h.Run ("back");
+				h.Run ("tap @Btn_Menu");
+				string west = h.Run ("tap Properties in the West");
+				Assert.Contains ("marker \"Jurong Lakeside\" at 1.3331,103.7423", west);
+				Assert.DoesNotContain ("Bedok Seaside", west);
 			}
 		}
 

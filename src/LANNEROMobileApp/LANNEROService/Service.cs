@@ -242,6 +242,36 @@ namespace LANNERO
 
         }
 
+        public void GetMapSearchResults(Android.App.Activity objContext, SearchParameters sp, AF_MapResults objMapResults)
+        {
+            objService.searchResultCompleted += delegate(object sender, searchResultCompletedEventArgs e)
+            {
+                List<HMapPoint> lstsrcMapPoints = new List<HMapPoint>();
+                if (e.Error == null && e.Result != null)
+                {
+                    foreach (EntityEntitySearchResult item in e.Result)
+                    {
+                        if (!string.IsNullOrEmpty(item.longitude) && !string.IsNullOrEmpty(item.latitude))
+                        {
+                            lstsrcMapPoints.Add(new HMapPoint(item.propertyID, item.resultPropertyName, item.latitude, item.longitude));
+                        }
+                    }
+                    objContext.RunOnUiThread(() =>
+                    {
+                        objMapResults.BindMapResults(lstsrcMapPoints, false);
+                    });
+                }
+                else
+                {
+                    objContext.RunOnUiThread(() =>
+                    {
+                        objMapResults.BindMapResults(lstsrcMapPoints, true);
+                    });
+                }
+            };
+            objService.searchResultAsync(GlobalContext.Instance.LanguageID, (string.IsNullOrEmpty(sp.MainType)? GlobalContext.Instance.MainType : sp.MainType), GlobalContext.Instance.SubType, (string.IsNullOrEmpty(sp.PropertyName) ? "" : sp.PropertyName), sp.PropertyType, sp.Location, sp.PropertyStatus, sp.MinSizeofProperty, sp.MaxSizeofProperty, sp.MinPriceofProperty, sp.MaxPriceofProperty, sp.District, sp.Tenture, sp.NearMRT, sp.NearSchool, sp.NoofBedRooms, sp.Top, null);
+        }
+
         public void GetPropertyDetails(Android.App.Activity objContext, string PropertyID, AF_PropertyDetails objPropertyDetails, PropertyFullDetails p)
         {
             objService.PropertyresultCompleted += delegate(object sender, PropertyresultCompletedEventArgs e)

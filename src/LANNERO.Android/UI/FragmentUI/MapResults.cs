@@ -208,18 +208,7 @@ namespace LANNERO
                                     objMain.lstCurrentTab.Add(objMain.CurrentTab);
                                 };
 
-                                //Add markers to map
-                                foreach (var item in lstMapPoints)
-                                {
-
-                                    MarkerOptions objmarkers = new MarkerOptions();
-                                    objmarkers.SetPosition(new LatLng(Convert.ToDouble(item.Latitude), Convert.ToDouble(item.Longitude)));
-                                    objmarkers.SetTitle(item.Title);
-                                    _map.AddMarker(objmarkers);
-
-                                    objmarkers.Dispose();
-
-                                }
+                                AddMarkers();
                             }
                             else
                             {
@@ -262,6 +251,33 @@ namespace LANNERO
             }
             GC.Collect();
             return activityView;
+        }
+
+        private void AddMarkers()
+        {
+            //Add markers to map
+            foreach (var item in lstMapPoints)
+            {
+
+                MarkerOptions objmarkers = new MarkerOptions();
+                objmarkers.SetPosition(new LatLng(Convert.ToDouble(item.Latitude), Convert.ToDouble(item.Longitude)));
+                objmarkers.SetTitle(item.Title);
+                _map.AddMarker(objmarkers);
+
+                objmarkers.Dispose();
+
+            }
+        }
+
+        public void BindMapResults(List<HMapPoint> lstsrcMapPoints, bool isError)
+        {
+            _map = _mapFragment.Map;
+            if ((_map != null) && (!isError))
+            {
+                lstMapPoints = lstsrcMapPoints;
+                _map.Clear();
+                AddMarkers();
+            }
         }
 
         private void SetLeftMenu()
@@ -324,8 +340,10 @@ namespace LANNERO
                 Thread.Sleep(400);
                 Activity.RunOnUiThread(new Action(() =>
                 {
-
-
+                    Service objService = new Service();
+                    spLocation = new SearchParameters();
+                    spLocation.Location = strLocation;
+                    objService.GetMapSearchResults(Activity, spLocation, this);
                 }));
             }));
             MYTaskThread.Start();
