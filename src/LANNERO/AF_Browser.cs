@@ -176,7 +176,7 @@ namespace LANNERO
 						string htmlEnd = string.Empty;
 						htmlEnd = "</div></body></html>";
 
-						wvBrowser.LoadData (mobileStyling + strHTML + htmlEnd, "text/html", "UTF-8");
+						wvBrowser.LoadDataWithBaseURL (null, mobileStyling + strHTML + htmlEnd, "text/html", "UTF-8", null);
 						AndHUD.Shared.Dismiss (null);
 					}
 					else

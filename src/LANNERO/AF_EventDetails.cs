@@ -115,7 +115,7 @@ namespace LANNERO
 				{
 					if (!isError)
 					{
-						wvEvent.LoadData (strHTML, "text/html", "UTF-8");
+						wvEvent.LoadDataWithBaseURL (null, strHTML, "text/html", "UTF-8", null);
 						AndHUD.Shared.Dismiss (null);
 					}
 					else

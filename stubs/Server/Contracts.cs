@@ -33,6 +33,7 @@ namespace Server
         [OperationContract] List<EntityEventResult> eventResults(int LID, string eventId);
         [OperationContract] List<EntityNearbyProperty> nearestProperties(int Lid, double latitude, double longitude);
         [OperationContract] List<EntityPromoBanners> promotionbanners(int LID);
+        [OperationContract] string check();
     }
 
     [ServiceContract(Namespace = "http://tempuri.org/")]

@@ -128,6 +128,9 @@ namespace Server
 
         public List<EntityPromoBanners> promotionbanners(int LID) =>
             data.Banners.Select(b => new EntityPromoBanners { title = b.Title, image = Url(b.Image), link = b.Link }).ToList();
+
+        // The network status screen's check: the service answers while it has its data.
+        public string check() => data.Properties.Count + " properties";
     }
 
     public class EnquiryService : IService

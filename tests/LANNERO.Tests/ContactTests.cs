@@ -47,6 +47,7 @@ namespace LANNERO.Tests
 				h.Run ("tap OK");
 				Assert.DoesNotContain ("Shanghai 200000, China", h.Phone.Screen ());
 				Assert.Contains ("Shanghai 200000, China", h.Run ("tap China Offices"));
+				Assert.Contains ("80000, Johor Bahru, Johor", h.Run ("tap Malaysia Office"));
 			}
 		}
 
@@ -68,6 +69,15 @@ namespace LANNERO.Tests
 				Assert.Contains ("Please Select Property Name", h.Run ("tap Submit"));
 				h.Run ("tap OK");
 				Assert.Empty (h.Store.Enquiries);
+
+				// an enquiry the service doesn't take is said to have failed
+				h.Run ("tap Property of Interest");
+				h.Run ("tap Marina Vista");
+				h.StopServices ();
+				string failed = h.Run ("tap Submit");
+				Assert.Contains ("The application has stopped unexpectedly. Please try again later.", failed);
+				Assert.DoesNotContain ("Successful", failed);
+				Assert.DoesNotContain ("[HUD", failed);
 			}
 		}
 	}

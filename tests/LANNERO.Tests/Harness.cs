@@ -43,6 +43,12 @@ namespace LANNERO.Tests
 			return Phone.Run (command);
 		}
 
+		/// <summary>Stops the services, as when their host goes down.</summary>
+		public void StopServices ()
+		{
+			services.StopAsync ().Wait ();
+		}
+
 		/// <summary>Quits the app and starts it again on the same phone (its data kept).</summary>
 		public void Restart ()
 		{

@@ -37,6 +37,7 @@ namespace LANNERO.Tests
 				h.Run ("back");
 
 				h.Run ("tap @btnDrag");
+				h.Run ("drag New Launches New Launches");
 				h.Run ("drag News New Launches");
 				string reordered = h.Run ("tap Done");
 				Assert.True (reordered.IndexOf ("Lannero Residences tops out") < reordered.IndexOf ("New Launches"));

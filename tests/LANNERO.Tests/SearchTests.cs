@@ -109,6 +109,12 @@ namespace LANNERO.Tests
 				Assert.Contains ("Lannero Tower", commercial);
 				Assert.DoesNotContain ("Clementi Heights", commercial);
 				Assert.Contains ("Grade A office space in the financial district.", h.Run ("tap Lannero Tower"));
+
+				// with the services down the list stays empty (Dispose checks that nothing crashed)
+				h.Run ("back");
+				h.Run ("back");
+				h.StopServices ();
+				Assert.DoesNotContain ("Commercial", h.Run ("tap [+] Show Full List"));
 			}
 		}
 
@@ -116,12 +122,17 @@ namespace LANNERO.Tests
 		public void TheFirstSearchPageShowsThePromotionBanner ()
 		{
 			using (var h = new Harness ()) {
-				string banner = h.Phone.Screen ();
+				string banner = h.Phone.WaitFor ("[image bitmap");
 				Assert.Contains ("== dialog ==", banner);
-				Assert.Contains ("[image bitmap", banner);
 				Assert.Contains ("== other app: view https://www.lannero.example/promotions/lannero-residences ==", h.Run ("tap #21343"));
 				h.Run ("back");
 				Assert.DoesNotContain ("== dialog ==", h.Run ("tap #Pimgv_Popup_close"));
+
+				// an image the server can't give leaves the banner blank
+				h.Store.Data.Banners [0].Image = "/images/missing.png";
+				h.Restart ();
+				Assert.Contains ("== dialog ==", h.Phone.Screen ());
+				Assert.DoesNotContain ("[image bitmap", h.Phone.Screen ());
 			}
 		}
 	}

@@ -2,18 +2,17 @@ using Xunit;
 
 namespace LANNERO.Tests
 {
-	// Issue 3: the app opens on the device, with no server behind it.
+	// Issue 3: the app opens on the device; without network or services, its status screen says so.
 	public class StartTests
 	{
 		[Fact]
 		public void OpensOnTheSearchTabAndBackWalksTheTabHistory ()
 		{
-			using (var h = new Harness (withServices: false)) {
-				string screen = h.Phone.Screen ();
+			using (var h = new Harness ()) {
+				string screen = h.Run ("tap #Pimgv_Popup_close");
 				foreach (string shown in new [] { "Search Harbourview Properties", "District", "Number of Bedrooms", "Min Budget", "Max Size",
 					"[+] Advanced Search", "[+] Show Full List", "[Skip Search]", "[Search]", "Highlights", "Contact Us" })
 					Assert.Contains (shown, screen);
-				// the service calls failed and the screen's own error path ended its loading HUD
 				Assert.DoesNotContain ("[HUD", screen);
 
 				Assert.Contains ("Nearby Properties", h.Run ("tap Skip Search"));
@@ -26,14 +25,26 @@ namespace LANNERO.Tests
 		}
 
 		[Fact]
-		public void WithoutNetworkTheStatusScreenSaysSoUntilRefreshed ()
+		public void WithoutNetworkOrServicesTheStatusScreenSaysSoUntilRefreshed ()
 		{
-			using (var h = new Harness (withServices: false, network: false)) {
+			using (var h = new Harness (withServices: false)) {
+				h.Phone.WaitFor ("The application has stopped unexpectedly. Please try again later.");
+				Assert.DoesNotContain ("Search Harbourview Properties", h.Phone.Screen ());
+			}
+
+			using (var h = new Harness (network: false)) {
 				h.Phone.WaitFor ("No network coverage. Please check your 3G, LTE or Wi-Fi network coverage");
 				Assert.DoesNotContain ("Search Harbourview Properties", h.Phone.Screen ());
+				// leaving the status screen starts nothing; coming back checks again
+				Assert.Contains ("== home screen ==", h.Run ("home"));
+				Assert.Contains ("No network coverage", h.Run ("resume"));
 
 				h.Run ("network on");
 				Assert.Contains ("Search Harbourview Properties", h.Run ("tap #layoutRefresh"));
+				// one main screen on top, and no status screen left under it
+				h.Run ("tap #Pimgv_Popup_close");
+				Assert.DoesNotContain ("Search Harbourview Properties", h.Run ("back"));
+				Assert.Contains ("== home screen ==", h.Run ("back"));
 			}
 		}
 	}

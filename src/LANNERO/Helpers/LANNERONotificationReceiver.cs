@@ -214,6 +214,8 @@ namespace LANNERO
                         }
                     }
                 }
+                LocationServices.FusedLocationApi.RemoveLocationUpdates(locClient, this);
+                locClient.Disconnect();
             }
             Android.Util.Log.Info("LocationClient", "Now connected to client");
         }

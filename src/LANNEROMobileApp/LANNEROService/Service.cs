@@ -800,6 +800,8 @@ namespace LANNERO
         {
             objService.PropertyMainTypeCompleted += delegate(object sender, PropertyMainTypeCompletedEventArgs e)
             {
+                if (e.Error == null)
+                {
                     List<KeyValue> lstTypes = new List<KeyValue>();
                     foreach (EntityMainTypes item in e.Result)
                     {
@@ -814,6 +816,7 @@ namespace LANNERO
                             objFullList.BindMainTypes(lstTypes);
                        });
 
+                }
             };
             objService.PropertyMainTypeAsync(GlobalContext.Instance.LanguageID);
         }

@@ -80,7 +80,7 @@ namespace Android.App
 				Finish ();
 		}
 
-		internal void Finish () { Platform.Finish (this); }
+		public void Finish () { Platform.Finish (this); }
 
 		public bool RequestWindowFeature (WindowFeatures featureId) { return true; }
 

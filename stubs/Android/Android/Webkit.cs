@@ -60,9 +60,17 @@ namespace Android.Webkit
 			Finished ();
 		}
 
+		/// <summary>The data becomes a data: URL, so a '#' in it starts the URL's fragment and ends the page.</summary>
 		public void LoadData (string data, string mimeType, string encoding)
 		{
 			Url = "data:" + mimeType;
+			Html = data.Split ('#') [0];
+			Finished ();
+		}
+
+		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
+		{
+			Url = baseUrl ?? "data:" + mimeType;
 			Html = data;
 			Finished ();
 		}

@@ -44,6 +44,7 @@ namespace Android.Gms.Common.Apis
 	{
 		bool IsConnected { get; }
 		void Connect ();
+		void Disconnect ();
 	}
 
 	public class Api : Java.Lang.Object { }
@@ -76,6 +77,8 @@ namespace Android.Gms.Common.Apis
 						c.OnConnected (null);
 				});
 			}
+
+			public void Disconnect () { IsConnected = false; }
 		}
 	}
 }
@@ -116,6 +119,7 @@ namespace Android.Gms.Location
 			}
 
 			public void RequestLocationUpdates (IGoogleApiClient client, LocationRequest request, ILocationListener listener) { }
+			public void RemoveLocationUpdates (IGoogleApiClient client, ILocationListener listener) { }
 		}
 	}
 
@@ -123,5 +127,6 @@ namespace Android.Gms.Location
 	{
 		Location GetLastLocation (IGoogleApiClient client);
 		void RequestLocationUpdates (IGoogleApiClient client, LocationRequest request, ILocationListener listener);
+		void RemoveLocationUpdates (IGoogleApiClient client, ILocationListener listener);
 	}
 }

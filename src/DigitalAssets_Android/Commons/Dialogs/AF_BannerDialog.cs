@@ -40,8 +40,9 @@ namespace LANNERO
             pImagecontent.Id = 21343;
             pImagecontent.ImgURL = GlobalContext.Instance.BannerImgurl;
 
-            var imageBitmap = GetImageBitmapFromUrl(GlobalContext.Instance.BannerImgurl);
-            pImagecontent.SetImageBitmap(imageBitmap);
+            var pBanner = pImagecontent;
+            var imageBitmap = System.Threading.Tasks.Task.Run(() => GetImageBitmapFromUrl(GlobalContext.Instance.BannerImgurl));
+            imageBitmap.ContinueWith(t => pBanner.SetImageBitmap(t.Exception == null ? t.Result : null), System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext());
             pImagecontent.Click += delegate
             {
                 string uri = GlobalContext.Instance.BannerLink;

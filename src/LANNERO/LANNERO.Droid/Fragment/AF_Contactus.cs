@@ -331,7 +331,7 @@ namespace LANNERO
                         objEnquiry.Email = txtEmail.Text;
                     }
                 }
-                if (string.IsNullOrEmpty(txtMobileCode.Text))
+                if (string.IsNullOrEmpty(txtMobileCode.Text) || txtMobileCode.Text == objLongEnquiry.lblmobilecode)
                 {
                     MessageBox(objLongEnquiry.lblRequired, objLongEnquiry.lblmsgmcode);
                     return;
@@ -350,7 +350,7 @@ namespace LANNERO
                 {
                     objEnquiry.Mobilenumber = txtMobile.Text;
                 }
-                if (string.IsNullOrEmpty(txtCountry.Text))
+                if (string.IsNullOrEmpty(txtCountry.Text) || txtCountry.Text == objLongEnquiry.lblCountry)
                 {
                     MessageBox(objLongEnquiry.lblRequired, objLongEnquiry.lblmsgmcode);
                     return;
@@ -499,8 +499,9 @@ namespace LANNERO
             childLayout3.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
             var add13 = new lblRegular(this.Activity, objLong.MalaysiaOfficeAddress);
             add13.SetX(10 * GlobalContext.Instance.HightFactor);
+            childLayout3.AddView(add13);
 
-            new AccordionItem(objLong.MalaysiaOffice, childLayout3, true);
+            lisAccord.Add(new AccordionItem(objLong.MalaysiaOffice, childLayout3, true));
 
 
             LinearLayout childLayout4 = new LinearLayout(this.Activity);

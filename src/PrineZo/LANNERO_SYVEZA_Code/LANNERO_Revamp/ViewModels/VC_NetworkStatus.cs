@@ -114,6 +114,7 @@ namespace LANNERO.ViewModels
 
 			Intent nextActivity = new Intent(this, typeof(MainActivity));
 			StartActivity (nextActivity);
+			Finish ();
 		}
 
 		public bool checkWebService()
@@ -133,8 +134,9 @@ namespace LANNERO.ViewModels
 				binding.OpenTimeout = timeOut;
 				binding.ReceiveTimeout = timeOut;
 
-				EndpointAddress endpoint = new EndpointAddress("http://mobile.harbourview.example/mobileappsvc/feomobileserv.svc");			
+				EndpointAddress endpoint = GlobalContext.Instance.Endpoint(binding, "http://mobile.harbourview.example/mobileappsvc/feomobileserv.svc");			
 				IfeomobileservClient caller = new IfeomobileservClient(binding, endpoint);
+				((Ifeomobileserv)caller).Endcheck(((Ifeomobileserv)caller).Begincheck(null, null));
 
 				if(caller ==  null)
 					checkNet = false;
@@ -207,6 +209,7 @@ namespace LANNERO.ViewModels
 		protected override void OnRestart()
 		{
 			base.OnRestart ();
+			CheckNetwork();
 		}
 
 		protected override void OnStart()
@@ -216,7 +219,6 @@ namespace LANNERO.ViewModels
 		protected override void OnPause()
 		{
 			base.OnPause ();// Always call the superclass first
-			CheckNetwork();
 		}	
 
 		public void onBackPressed()
@@ -253,6 +255,7 @@ namespace LANNERO.ViewModels
 				Intent NetworkPage = new Intent(this, typeof(VC_NetworkStatus));
 				this.StartActivity(NetworkPage);
 			}
+			Finish();
 		}
 	}
 }

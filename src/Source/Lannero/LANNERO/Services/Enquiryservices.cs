@@ -178,6 +178,11 @@ namespace LANNERO
 						}
 					});
 				}
+				else
+				{
+					objLoading.City = true;
+					objLoading.City_Error = true;
+				}
 			};
 			objService.CityAsync(Countrycode, GlobalContext.Instance.LanguageID);
 		}
@@ -246,7 +251,13 @@ namespace LANNERO
 			objService.EnquiryCompleted += delegate(object sender, EnquiryCompletedEventArgs e)
 			{
 				aF_Contactus.Activity.RunOnUiThread(() => {
-					aF_Contactus.GetResult(e.Result);
+					if (e.Error == null)
+						aF_Contactus.GetResult(e.Result);
+					else
+					{
+						AndroidHUD.AndHUD.Shared.Dismiss(null);
+						aF_Contactus.MessageBox(new L_Enquiry().Pagetitle, new L_NetworkStatus().lblService);
+					}
 				});
 
 			};

@@ -346,6 +346,9 @@ namespace LANNERO
             {
                 case Android.Views.DragAction.Drop:
                     View vw = (View) e.LocalState;
+                    if (vw == v) {
+                        break;
+                    }
                     ViewGroup owner = (ViewGroup)vw.Parent;
                     llLeftMenuDragItem sourceCnt = (llLeftMenuDragItem)vw;
                     int srcIndex = owner.IndexOfChild(sourceCnt);
