@@ -37,7 +37,8 @@ namespace LANNERO.Tests
 				Assert.DoesNotContain ("Search Harbourview Properties", h.Phone.Screen ());
 				// leaving the status screen starts nothing; coming back checks again
 				Assert.Contains ("== home screen ==", h.Run ("home"));
-				Assert.Contains ("No network coverage", h.Run ("resume"));
+				Assert.Contains ("VC_NetworkStatus", h.Run ("resume"));
+				h.Phone.WaitFor ("No network coverage");
 
 				h.Run ("network on");
 				Assert.Contains ("Search Harbourview Properties", h.Run ("tap #layoutRefresh"));
