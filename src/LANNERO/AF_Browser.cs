@@ -85,11 +85,11 @@ namespace LANNERO
 
 
 
-			llHeader.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
+			llHeader.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
 			llHeader.SetY(0);
 			llHeader.SetBackgroundResource(Resource.Drawable.background_head_red);
 
-			llItemBG.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
+			llItemBG.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
 			llItemBG.SetBackgroundColor(Color.Rgb(192, 181, 135));
 			llItemBG.SetGravity (GravityFlags.CenterVertical);
 
@@ -173,8 +173,7 @@ namespace LANNERO
 						mobileStyling = mobileStyling + "\tfont-weight: bold;";
 						mobileStyling = mobileStyling + "}</style></head><body><div id='mfeo'>";
 
-						string htmlEnd = string.Empty;
-						htmlEnd = "</div></body></html>";
+						string htmlEnd = "</div></body></html>";
 
 						wvBrowser.LoadDataWithBaseURL (null, mobileStyling + strHTML + htmlEnd, "text/html", "UTF-8", null);
 						AndHUD.Shared.Dismiss (null);

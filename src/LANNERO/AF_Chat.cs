@@ -92,9 +92,7 @@ namespace LANNERO
 
 			LinearLayout llContent = view.FindViewById<LinearLayout> (Resource.Id.llContent);
 
-			WebView myWebView = null;
-
-			myWebView = view.FindViewById<WebView> (Resource.Id.web);
+			WebView myWebView = view.FindViewById<WebView> (Resource.Id.web);
 
 
 			myWebView.Settings.JavaScriptEnabled = true;
@@ -116,7 +114,7 @@ namespace LANNERO
 
 
 
-			llHeader.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
+			llHeader.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
 			llHeader.SetY(0);
 			llHeader.SetBackgroundResource(Resource.Drawable.background_head_red);
 

@@ -79,11 +79,11 @@ namespace LANNERO
 
 
 
-			llHeader.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
+			llHeader.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
 			llHeader.SetY(0);
 			llHeader.SetBackgroundResource(Resource.Drawable.background_head_red);
 
-			llItemBG.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
+			llItemBG.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, NavbarHight, 0f);
 			llItemBG.SetBackgroundColor(Color.Rgb(192, 181, 135));
 			llItemBG.SetGravity (GravityFlags.CenterVertical);
 

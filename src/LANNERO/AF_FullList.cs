@@ -72,7 +72,7 @@ namespace LANNERO
 
 			llBody = view.FindViewById<LinearLayout> (Resource.Id.llBody);
 
-			llHeaderLayout.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, CurrentItemHeight, 0f);
+			llHeaderLayout.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, CurrentItemHeight, 0f);
 			llHeaderLayout.SetY(0);
 			llHeaderLayout.SetBackgroundResource(Resource.Drawable.background_head_red);
 
@@ -106,7 +106,7 @@ namespace LANNERO
 			foreach (KeyValue kvMainType in lstMainType)
 			{
 				LinearLayout llPane = new LinearLayout(this.Activity);
-				llPane.LayoutParameters = new LinearLayout.LayoutParams((int)RelativeLayout.LayoutParams.MatchParent, (int)RelativeLayout.LayoutParams.MatchParent);
+				llPane.LayoutParameters = new LinearLayout.LayoutParams(RelativeLayout.LayoutParams.MatchParent, RelativeLayout.LayoutParams.MatchParent);
 				llPane.Orientation = Orientation.Vertical;
 
 				TopTabBarItem objTopTab = new TopTabBarItem (kvMainType.Title, llPane);
@@ -151,11 +151,11 @@ namespace LANNERO
 			if (pd != null)
 			{
 				ScrollView sView = new ScrollView (this.Activity);
-				sView.LayoutParameters = new LinearLayout.LayoutParams((int)LinearLayout.LayoutParams.MatchParent, (int)LinearLayout.LayoutParams.MatchParent, 1.0f);
+				sView.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.MatchParent, 1.0f);
 				sView.FillViewport = true;
 
 				LinearLayout llBody = new LinearLayout (this.Activity);
-				llBody.LayoutParameters = new LinearLayout.LayoutParams((int)RelativeLayout.LayoutParams.MatchParent, (int)LinearLayout.LayoutParams.MatchParent, 1.0f);
+				llBody.LayoutParameters = new LinearLayout.LayoutParams(RelativeLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.MatchParent, 1.0f);
 				llBody.Orientation = Orientation.Vertical;
 
 				sView.AddView (llBody);
@@ -180,12 +180,12 @@ namespace LANNERO
 		{
 			LinearLayout llItemBG = new LinearLayout (this.Activity);
 			llItemBG.Orientation = Orientation.Vertical;
-			llItemBG.LayoutParameters = new LinearLayout.LayoutParams((int)LinearLayout.LayoutParams.MatchParent, (int)(50 * GlobalContext.Instance.HightFactor));
+			llItemBG.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, (int)(50 * GlobalContext.Instance.HightFactor));
 
 			NavigatePropertyDetails (PropertyID, PropertyName, llItemBG);
 
 			LinearLayout llCell = new LinearLayout (this.Activity);
-			llCell.LayoutParameters = new LinearLayout.LayoutParams((int)LinearLayout.LayoutParams.MatchParent, (int)(49 * GlobalContext.Instance.HightFactor), 0f);
+			llCell.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, (int)(49 * GlobalContext.Instance.HightFactor), 0f);
 			llCell.SetGravity (GravityFlags.CenterVertical);
 			llCell.Orientation = Orientation.Vertical;
 
@@ -196,7 +196,7 @@ namespace LANNERO
 
 			llItemBG.AddView (llCell);
 
-			llItemBG.AddView (Style.getBorder (this.Activity, (int)GlobalContext.Instance.ScreenWidth));
+			llItemBG.AddView (Style.getBorder (this.Activity, GlobalContext.Instance.ScreenWidth));
 
 			llParent.AddView (llItemBG);
 		}

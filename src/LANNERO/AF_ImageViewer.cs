@@ -36,11 +36,11 @@ namespace LANNERO
 			wvImageViewer = view.FindViewById<WebView> (Resource.Id.wvImageViewer);
 
 			//Header Layouts Setting Starts
-			hederLayout.LayoutParameters = new LinearLayout.LayoutParams ((int)GlobalContext.Instance.ScreenWidth, HeaderHeight, 0);
-			hederLayout.SetY ((float) 0);
+			hederLayout.LayoutParameters = new LinearLayout.LayoutParams (GlobalContext.Instance.ScreenWidth, HeaderHeight, 0);
+			hederLayout.SetY (0);
 			hederLayout.SetBackgroundResource (Resource.Drawable.header_adjustment);
 			//Header Layouts Setting Ends
-			wvImageViewer.LayoutParameters = new TableRow.LayoutParams ((int)GlobalContext.Instance.ScreenWidth, (int)GlobalContext.Instance.ScreenHeight, 1f);
+			wvImageViewer.LayoutParameters = new TableRow.LayoutParams (GlobalContext.Instance.ScreenWidth, GlobalContext.Instance.ScreenHeight, 1f);
 			wvImageViewer.Settings.BuiltInZoomControls = true;
 			wvImageViewer.Settings.JavaScriptEnabled = true;
 			string data = "<html><head><title>Example</title><meta name=\"viewport\"\"content=\"width=" + (GlobalContext.Instance.BannerWidth / 2).ToString () + ", initial-scale=1 \" /></head>";

@@ -37,7 +37,7 @@ namespace LANNERO
 			objLong = new L_PropertyDetails ();
 
 			LinearLayout llHeader = view.FindViewById<LinearLayout> (Resource.Id.llHeader);
-			llHeader.LayoutParameters = new LinearLayout.LayoutParams ((int)GlobalContext.Instance.ScreenWidth, (int)(49 * GlobalContext.Instance.HightFactor), 0f);
+			llHeader.LayoutParameters = new LinearLayout.LayoutParams (GlobalContext.Instance.ScreenWidth, (int)(49 * GlobalContext.Instance.HightFactor), 0f);
 			llHeader.SetY (0);
 			llHeader.SetBackgroundResource (Resource.Drawable.background_head_red);
 
@@ -138,7 +138,7 @@ namespace LANNERO
 				AddText (lstSections, objLong.lblPriceAvailability, p.PriceAvailability);
 				AddLinks (lstSections, objLong.lblDownloads, p.Downloads);
 
-				Accordion accord = new Accordion ((int)GlobalContext.Instance.ScreenWidth, 0, 0, llBody);
+				Accordion accord = new Accordion (GlobalContext.Instance.ScreenWidth, 0, 0, llBody);
 				accord.AddAccordion (this.Activity, lstSections);
 			}
 			AndHUD.Shared.Dismiss ();

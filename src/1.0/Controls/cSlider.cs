@@ -80,8 +80,8 @@ namespace LANNERO
 
         public void ChangeMenuStatus(){
 
-            ScreenWidth = (int)GlobalContext.Instance.ScreenWidth;
-            ScreenHeight = (int)GlobalContext.Instance.ScreenHeight;
+            ScreenWidth = GlobalContext.Instance.ScreenWidth;
+            ScreenHeight = GlobalContext.Instance.ScreenHeight;
 
             MenuStop = this.llBtn.Left + (int)(5 * GlobalContext.Instance.HightFactor);
             this.llLeftMenu.LayoutParameters = new Android.Widget.LinearLayout.LayoutParams(MenuStop,-1,0f);

@@ -131,7 +131,7 @@ namespace LANNERO
 			this.bitmapCompare = ((BitmapDrawable)Resources.GetDrawable(Resource.Drawable.blank)).Bitmap;
 			this.objLong = new L_SearchResults();
 		 
-            this.BaseWidth = (int)GlobalContext.Instance.ScreenWidth;
+            this.BaseWidth = GlobalContext.Instance.ScreenWidth;
 
             int intContentHight = (int)(49.0f * GlobalContext.Instance.HightFactor);
             
@@ -152,7 +152,7 @@ namespace LANNERO
             this.llResultsLeftMenu.Orientation = Orientation.Vertical;
             this.sSearch = objMainView.FindViewById<ScrollView>(Resource.Id.sSearch);
 
-            llHeader.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, intContentHight, 0);
+            llHeader.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, intContentHight, 0);
             llHeader.SetY(0);
             llHeader.SetBackgroundResource(Resource.Drawable.header_footer_bg);
 
@@ -205,7 +205,7 @@ namespace LANNERO
 
             this.sMenu.SetMenu();
             intContentHight = (int)(40.0f * GlobalContext.Instance.HightFactor);
-            llResultCount.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, intContentHight, 0);
+            llResultCount.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, intContentHight, 0);
 
             llResultCount.SetY(0);
             llResultCount.SetBackgroundColor(Color.Rgb(238, 238, 238));
@@ -335,7 +335,7 @@ namespace LANNERO
 				for (int i = 0; i < this.ItemCount; i++)
 				{
 					PropertyDetails p = pd[i];
-                    if ((p.Longitude != null) && (Convert.ToString(p.Longitude) != "") && (p.Latitude != null) && (Convert.ToString(p.Latitude) != ""))
+                    if ((p.Longitude != null) && (p.Longitude != "") && (p.Latitude != null) && (p.Latitude != ""))
                     {
                         objHM = new HMapPoint(p.PropertyID, p.PropertyName, p.Latitude, p.Longitude);
                         this.lstMapPoints.Add(objHM);

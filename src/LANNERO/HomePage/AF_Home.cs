@@ -77,9 +77,9 @@ namespace LANNERO
 			int iNavBarHeight = (int)(49 * GlobalContext.Instance.HightFactor);
 
 			// NEW ANDROID DRAG AND DROP //
-			llHome = (LinearLayout)view.FindViewById<LinearLayout>(Resource.Id.llHome);
-			LinearLayout llNavBar = (LinearLayout)view.FindViewById<LinearLayout>(Resource.Id.llNavBar);
-			llHomeLeftMenu = (LinearLayout)view.FindViewById<LinearLayout>(Resource.Id.llHomeLeftMenu);
+			llHome = view.FindViewById<LinearLayout>(Resource.Id.llHome);
+			LinearLayout llNavBar = view.FindViewById<LinearLayout>(Resource.Id.llNavBar);
+			llHomeLeftMenu = view.FindViewById<LinearLayout>(Resource.Id.llHomeLeftMenu);
 
 			// SET LEFT MENU //
 			List<llNavBtn> lstNavBtn = new List<llNavBtn>();
@@ -94,8 +94,8 @@ namespace LANNERO
 
 			lstNavBtn.Add(btnSort);
 
-			LinearLayout llContent = (LinearLayout)view.FindViewById<LinearLayout>(Resource.Id.llContent);
-			ScrollView scrollHome = (ScrollView)view.FindViewById<ScrollView>(Resource.Id.scrollHome);
+			LinearLayout llContent = view.FindViewById<LinearLayout>(Resource.Id.llContent);
+			ScrollView scrollHome = view.FindViewById<ScrollView>(Resource.Id.scrollHome);
 
 			llNavBar.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, iNavBarHeight);
 			llNavBar.SetY(0);
@@ -484,10 +484,10 @@ namespace LANNERO
 				gll = new GlobalLayoutListener(() =>
 				{
 					// Move the map's camera to the default location.
-					LatLng sydney = new LatLng(Convert.ToDouble(Latitude), Convert.ToDouble(Longitude));
+					LatLng defaultLocation = new LatLng(Convert.ToDouble(Latitude), Convert.ToDouble(Longitude));
 
 					CameraPosition.Builder builder = CameraPosition.InvokeBuilder();
-					builder.Target(sydney);
+					builder.Target(defaultLocation);
 					builder.Zoom(10);
 					CameraPosition cameraPosition = builder.Build();
 					try

@@ -21,7 +21,7 @@ namespace LANNERO
 		int BaseWidth;
 		Service objService;		
 		SearchParameters sp;
-		AF_SearchResults objLongResults;
+		AF_SearchResults objSearchResults;
 		L_Search objLong;
 		AF_FullList objFullList;
 		AF_AdvancedSearch objAdvancedSearch;
@@ -43,7 +43,7 @@ namespace LANNERO
         }
 
         LinearLayout llbanBody;
-        public void BindMainTypes()
+        public void LoadBanners()
         {
             LinearLayout myLinearLayout = new LinearLayout(Activity);
             ImageButton rightArrow = new ImageButton(Activity);
@@ -66,7 +66,7 @@ namespace LANNERO
 
             if(GlobalContext.Instance.IsBanner)
             {   
-                BindMainTypes();
+                LoadBanners();
             }
             
 			AndHUD.Shared.Show (Activity);
@@ -75,7 +75,7 @@ namespace LANNERO
 			int space = (int)(20 * GlobalContext.Instance.HightFactor);
 			int my_space = (int)(10 * GlobalContext.Instance.HightFactor);
 			
-			BaseWidth = (int)(GlobalContext.Instance.ScreenWidth - (2 * space));    
+			BaseWidth = GlobalContext.Instance.ScreenWidth - (2 * space);    
 			var NavBarHieght = (int)(49 * GlobalContext.Instance.HightFactor);
 			objService = new Service ();
 			           
@@ -85,21 +85,21 @@ namespace LANNERO
 			LinearLayout LLpage = view.FindViewById<LinearLayout> (Resource.Id.LLpage);
 			ScrollView SVpage = view.FindViewById<ScrollView> (Resource.Id.SVpage);
 			            
-			LLnavBar.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams ((int)GlobalContext.Instance.ScreenWidth, NavBarHieght, 0);
+			LLnavBar.LayoutParameters = new LinearLayout.LayoutParams (GlobalContext.Instance.ScreenWidth, NavBarHieght, 0);
 			LLnavBar.SetY (0);            
 			LLnavBar.SetBackgroundResource (Resource.Drawable.Navigation_Bar);
 
 			NavBarHieght = (int)(40 * GlobalContext.Instance.HightFactor);
 			//Search Bar Start
 			LinearLayout LLsearch = new LinearLayout (Activity);
-			LLsearch.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams (BaseWidth, NavBarHieght, 0);
+			LLsearch.LayoutParameters = new LinearLayout.LayoutParams (BaseWidth, NavBarHieght, 0);
 			LLsearch.SetBackgroundResource (Resource.Drawable.white_btn);
 			LLsearch.SetX (space);
 			LLsearch.SetY (my_space);
 			LLsearch.SetGravity (GravityFlags.CenterVertical);
 		
 			AutoCompleteTextView txtSearch = new AutoCompleteTextView (Activity);
-			txtSearch.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams ((int)(BaseWidth - (55 * GlobalContext.Instance.HightFactor)), -1, 0);
+			txtSearch.LayoutParameters = new LinearLayout.LayoutParams ((int)(BaseWidth - (55 * GlobalContext.Instance.HightFactor)), LinearLayout.LayoutParams.MatchParent, 0);
 			txtSearch.SetX (8 * GlobalContext.Instance.HightFactor);
 			txtSearch.SetY (2 * GlobalContext.Instance.HightFactor);
 			txtSearch.Hint = objLong.txtSearch;			
@@ -190,7 +190,7 @@ namespace LANNERO
 			objService.GetBudget (Activity, MaxBudget, true,  objLoading);
 
 			LinearLayout lnsep = new LinearLayout (Activity);
-			lnsep.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams (BaseWidth, (int)(3 * GlobalContext.Instance.HightFactor), 0);
+			lnsep.LayoutParameters = new LinearLayout.LayoutParams (BaseWidth, (int)(3 * GlobalContext.Instance.HightFactor), 0);
 			priceRow.AddView (lnsep);
 			priceRow.AddView (Style.getBorder(Activity,BaseWidth));
 			LLMain.AddView (priceRow);
@@ -228,7 +228,7 @@ namespace LANNERO
 			objService.GetSize (Activity, MaxSize, true, objLoading);
 
 			lnsep = new LinearLayout (Activity);
-			lnsep.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams (BaseWidth, (int)(3 * GlobalContext.Instance.HightFactor), 0);
+			lnsep.LayoutParameters = new LinearLayout.LayoutParams (BaseWidth, (int)(3 * GlobalContext.Instance.HightFactor), 0);
 			sizeRow.AddView (lnsep);
 			sizeRow.AddView (Style.getBorder(Activity,BaseWidth));
 
@@ -237,11 +237,11 @@ namespace LANNERO
 			rowTop = (5 * my_space);
 			NavBarHieght = (int)(30 * GlobalContext.Instance.HightFactor);
 			LinearLayout LLADVsearch = new LinearLayout (Activity);
-			LLADVsearch.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams (-1, NavBarHieght, 0);
+			LLADVsearch.LayoutParameters = new LinearLayout.LayoutParams (LinearLayout.LayoutParams.MatchParent, NavBarHieght, 0);
 			LLADVsearch.SetY (rowTop);
 			TextView lblMore = Style.lblLink (Activity, objLong.lblMore);
 			LinearLayout rgMore = new LinearLayout (Activity);
-			rgMore.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams (-1, NavBarHieght, 1);
+			rgMore.LayoutParameters = new LinearLayout.LayoutParams (LinearLayout.LayoutParams.MatchParent, NavBarHieght, 1);
 			rgMore.AddView (lblMore);
 			rgMore.SetGravity (GravityFlags.Right | GravityFlags.CenterVertical);
 			rgMore.Click += delegate {
@@ -254,7 +254,7 @@ namespace LANNERO
 			LLADVsearch.AddView (rgMore);
 			TextView lblFull = Style.lblLink (Activity, objLong.lblFull);
 			LinearLayout rgFull = new LinearLayout (Activity);
-			rgFull.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams (-1, NavBarHieght, 1);
+			rgFull.LayoutParameters = new LinearLayout.LayoutParams (LinearLayout.LayoutParams.MatchParent, NavBarHieght, 1);
 			rgFull.AddView (lblFull);
 			rgFull.Click += delegate {
                 if(objFullList == null){ objFullList = new AF_FullList(); }
@@ -270,11 +270,11 @@ namespace LANNERO
 			rowTop = (5 * my_space);
 			NavBarHieght = (int)(40 * GlobalContext.Instance.HightFactor);
 			LinearLayout LLSearchHome = new LinearLayout (Activity);
-			LLSearchHome.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams (-1, -2, 0);
+			LLSearchHome.LayoutParameters = new LinearLayout.LayoutParams (LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent, 0);
 			LLSearchHome.SetY (rowTop);
 			
 			btnStyle btnGoHome = new btnStyle (Activity, objLong.btnSkip);
-			btnGoHome.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams ((int)(120 * GlobalContext.Instance.HightFactor), NavBarHieght, 0);
+			btnGoHome.LayoutParameters = new LinearLayout.LayoutParams ((int)(120 * GlobalContext.Instance.HightFactor), NavBarHieght, 0);
 			btnGoHome.SetX ((int)(45 * GlobalContext.Instance.HightFactor));
             btnGoHome.Click += delegate {
                 if (objAFHome == null) { objAFHome = new AF_Home(); }
@@ -283,7 +283,7 @@ namespace LANNERO
                 activityObj.SetTab(2);
 			};
 			btnStyle btnSearch = new btnStyle (Activity, objLong.btnSubmit);
-			btnSearch.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams ((int)(100 * GlobalContext.Instance.HightFactor), NavBarHieght, 0);
+			btnSearch.LayoutParameters = new LinearLayout.LayoutParams ((int)(100 * GlobalContext.Instance.HightFactor), NavBarHieght, 0);
 			btnSearch.SetX (55 * GlobalContext.Instance.HightFactor);
             objLong = null;
 			LLSearchHome.AddView (btnGoHome);
@@ -291,12 +291,12 @@ namespace LANNERO
 			LLMain.AddView (LLSearchHome);
 
 			//RowClick
-			btnSearch.Click += delegate(object IntentSender, EventArgs e) {
+			btnSearch.Click += delegate(object sender, EventArgs e) {
 				if (sp != null) {
 					sp = null;
 				}
 				sp = new SearchParameters ();
-				sp.PropertyName = Convert.ToString (txtSearch.Text);
+				sp.PropertyName = txtSearch.Text;
 				sp.District = lblDistrictID.Text;
 				sp.NoofBedRooms = lblBedroomID.Text;
 				sp.MaxPriceofProperty = lblMaxBudgetID.Text;
@@ -304,10 +304,10 @@ namespace LANNERO
 				sp.MaxSizeofProperty = lblMaxSizeID.Text;
 				sp.MinSizeofProperty = lblMinSizeID.Text;
 
-				if (objLongResults == null) {
-					objLongResults = new AF_SearchResults ();
+				if (objSearchResults == null) {
+					objSearchResults = new AF_SearchResults ();
 				}
-                objLongResults.sp = sp;
+                objSearchResults.sp = sp;
 
                 AndHUD.Shared.Show(Activity);
 
@@ -320,13 +320,13 @@ namespace LANNERO
                 }
 
 				transaction.Hide (this);
-				transaction.Add (Resource.Id.layoutFrame, objLongResults).AddToBackStack ("Search_Results");
+				transaction.Add (Resource.Id.layoutFrame, objSearchResults).AddToBackStack ("Search_Results");
 				transaction.Commit ();
 			};
 			rowTop = (8 * my_space);
 			NavBarHieght = (int)(74 * GlobalContext.Instance.HightFactor);
 			LinearLayout LLspacer = new LinearLayout (Activity);
-			LLspacer.LayoutParameters = (ViewGroup.LayoutParams)new LinearLayout.LayoutParams (BaseWidth, NavBarHieght, 0);
+			LLspacer.LayoutParameters = new LinearLayout.LayoutParams (BaseWidth, NavBarHieght, 0);
 			LLspacer.SetX (space);
 			LLspacer.SetY (rowTop);            
 			LLMain.AddView (LLspacer);

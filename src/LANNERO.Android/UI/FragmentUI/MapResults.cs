@@ -70,7 +70,7 @@ namespace LANNERO
             View activityView = inflater.Inflate(Resource.Layout.AF_MapResults, container, false);
 
             objLong = new L_MapResults();
-            BaseWidth = (int)GlobalContext.Instance.ScreenWidth;
+            BaseWidth = GlobalContext.Instance.ScreenWidth;
             int NavigationHeight = (int)(49f * GlobalContext.Instance.HightFactor);
 
             LinearLayout llContent = activityView.FindViewById<LinearLayout>(Resource.Id.llMapResults);
@@ -82,7 +82,7 @@ namespace LANNERO
             llMapLeftMenu = activityView.FindViewById<LinearLayout>(Resource.Id.llMapLeftMenu);
             llMapLeftMenu.Orientation = Android.Widget.Orientation.Vertical;
 
-            llHeader.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth
+            llHeader.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth
                                                                       , NavigationHeight
                                                                         , 0);
             llHeader.SetY(0);
@@ -108,7 +108,7 @@ namespace LANNERO
 
 
 
-            GoogleMapOptions options = new GoogleMapOptions().InvokeMapType(1).InvokeZoomControlsEnabled(false).InvokeCompassEnabled(true);
+            GoogleMapOptions options = new GoogleMapOptions().InvokeMapType(GoogleMap.MapTypeNormal).InvokeZoomControlsEnabled(false).InvokeCompassEnabled(true);
             var transaction = FragmentManager.BeginTransaction();
             _mapFragment = null;
             _mapFragment = MapFragment.NewInstance(options);
@@ -134,7 +134,7 @@ namespace LANNERO
                 }
                 else
                 {
-                    LatLng ll = new LatLng(Convert.ToDouble(1.365609), Convert.ToDouble(103.812454));
+                    LatLng ll = new LatLng(1.365609, 103.812454);
                     CameraPosition.Builder builder = CameraPosition.InvokeBuilder();
                     builder.Target(ll);
                     builder.Zoom(11);

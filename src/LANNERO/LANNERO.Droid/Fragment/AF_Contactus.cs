@@ -64,7 +64,7 @@ namespace LANNERO
             DL_ContactUs objLoading = new DL_ContactUs();
             int padding = (int)(GlobalContext.Instance.HightFactor * 20);
             int gap = (int)(GlobalContext.Instance.HightFactor * 10);
-            BaseWidth = (int)GlobalContext.Instance.ScreenWidth - (2 * padding);
+            BaseWidth = GlobalContext.Instance.ScreenWidth - (2 * padding);
 
             int NavBarHeight = (int)(GlobalContext.Instance.HightFactor * 49); ;
             LinearLayout RootContainer = rootView.FindViewById<LinearLayout>(Resource.Id.llRoot);

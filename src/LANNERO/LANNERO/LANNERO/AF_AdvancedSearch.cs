@@ -26,7 +26,7 @@ namespace LANNERO
         TextView lblMainTypeInitialID;
         TextView lblMainTypeID;
 
-        AF_SearchResults objLongResults;
+        AF_SearchResults objSearchResults;
         L_AdvancedSearch objLong;
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -42,7 +42,7 @@ namespace LANNERO
             int margin = (int)(20 * GlobalContext.Instance.HightFactor);
             int top = (int)(10 * GlobalContext.Instance.HightFactor);
 
-            BaseWidth = (int)GlobalContext.Instance.ScreenWidth - (2 * margin);
+            BaseWidth = GlobalContext.Instance.ScreenWidth - (2 * margin);
 
             int height = (int)(49 * GlobalContext.Instance.HightFactor);
 
@@ -54,7 +54,7 @@ namespace LANNERO
             LinearLayout mobileListitem_1 = objParent.FindViewById<LinearLayout>(Resource.Id.mobileListitem_1);
             ScrollView scrollView1 = objParent.FindViewById<ScrollView>(Resource.Id.scrollView1);
 
-            appheader1.LayoutParameters = new LinearLayout.LayoutParams((int)GlobalContext.Instance.ScreenWidth, height);
+            appheader1.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, height);
             appheader1.SetY(0);
             appheader1.SetBackgroundResource(Resource.Drawable.header_bg);
 
@@ -79,12 +79,12 @@ namespace LANNERO
 
             objService.GetPropertyNames(this.Activity, txtSearch, objLoading);
 
-            ImageView typeIcon = new ImageView(Activity);
-            typeIcon.LayoutParameters = Style.getLayoutParams(30, 30);
-            typeIcon.SetBackgroundResource(Resource.Drawable.search_glass);
-            typeIcon.SetX(5 * GlobalContext.Instance.HightFactor);
+            ImageView imgSearch = new ImageView(Activity);
+            imgSearch.LayoutParameters = Style.getLayoutParams(30, 30);
+            imgSearch.SetBackgroundResource(Resource.Drawable.search_glass);
+            imgSearch.SetX(5 * GlobalContext.Instance.HightFactor);
 
-            searchbar.AddView(typeIcon);
+            searchbar.AddView(imgSearch);
             searchbar.AddView(txtSearch);
 
             mobileListitem_1.AddView(searchbar);
@@ -473,10 +473,10 @@ namespace LANNERO
             y = top * 14;
             height = (int)(40 * GlobalContext.Instance.HightFactor);
 
-            LinearLayout thing = new LinearLayout(this.Activity);
-            thing.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent, 1.0f);
-            thing.SetGravity(GravityFlags.Center);
-            thing.SetY(y);
+            LinearLayout llSubmit = new LinearLayout(this.Activity);
+            llSubmit.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent, 1.0f);
+            llSubmit.SetGravity(GravityFlags.Center);
+            llSubmit.SetY(y);
 
             btnStyle ok = new btnStyle(Activity, objLong.btnSubmit);
 
@@ -484,12 +484,12 @@ namespace LANNERO
 
             objLong = null;
 
-            thing.AddView(ok);
+            llSubmit.AddView(ok);
 
-            mobileListitem_1.AddView(thing);
+            mobileListitem_1.AddView(llSubmit);
 
             //Events
-            ok.Click += (IntentSender, e) =>
+            ok.Click += (sender, e) =>
             {
                 if (sp != null) { sp = null; }
 
@@ -524,13 +524,13 @@ namespace LANNERO
                 }
 
                 //Go to Advanced Search Result
-                if (objLongResults == null) { objLongResults = new AF_SearchResults(); }
+                if (objSearchResults == null) { objSearchResults = new AF_SearchResults(); }
 
-                objLongResults.sp = sp;
+                objSearchResults.sp = sp;
 
                 FragmentTransaction fragTrans = FragmentManager.BeginTransaction();
                 fragTrans.Hide(this);
-                fragTrans.Add(Resource.Id.Layout2, objLongResults).AddToBackStack("Search_Results");
+                fragTrans.Add(Resource.Id.Layout2, objSearchResults).AddToBackStack("Search_Results");
                 fragTrans.Commit();
 
             };
@@ -541,7 +541,7 @@ namespace LANNERO
 
             mobileListitem_1.AddView(footer);
 
-            System.Threading.Thread y1 = new System.Threading.Thread(delegate()
+            System.Threading.Thread workerThread = new System.Threading.Thread(delegate()
              {
                  while(!objLoading.PropertyName || 
                      !objLoading.District || 
@@ -591,7 +591,7 @@ namespace LANNERO
                        objLoading = null;
                        });
              });
-            y1.Start();
+            workerThread.Start();
 
             //For Navigation
             MainActivity mainActivity = (MainActivity)Activity;
