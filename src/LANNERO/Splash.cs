@@ -64,7 +64,7 @@ namespace LANNERO {
 					builder.SetCancelable(false);
 					builder.SetIcon(Resource.Drawable.btn_angle);
 					builder.SetPositiveButton("Okay!",(sender,e) => {
-						((IDisposable)builder).Dispose();
+						builder.Dispose();
 						System.Threading.Thread.Sleep(1000);
 						StartActivity(typeof(MainActivity));
 					});

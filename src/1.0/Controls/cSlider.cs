@@ -84,7 +84,7 @@ namespace LANNERO
             ScreenHeight = GlobalContext.Instance.ScreenHeight;
 
             MenuStop = this.llBtn.Left + (int)(5 * GlobalContext.Instance.HightFactor);
-            this.llLeftMenu.LayoutParameters = new Android.Widget.LinearLayout.LayoutParams(MenuStop,-1,0f);
+            this.llLeftMenu.LayoutParameters = new Android.Widget.LinearLayout.LayoutParams(MenuStop,Android.Widget.LinearLayout.LayoutParams.MatchParent,0f);
             this.llContentView.Visibility = Android.Views.ViewStates.Gone;
 
 

@@ -60,7 +60,7 @@ namespace LANNERO
             if (this.Width != 0 && this.Height != 0) {             
                 llTabContainer.LayoutParameters = Style.getLayoutParams(this.Width, this.Height + tabHeight, 0);
             } else {
-                llTabContainer.LayoutParameters = new LinearLayout.LayoutParams(-1,-1,1);
+                llTabContainer.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent,LinearLayout.LayoutParams.MatchParent,1);
             }
 
             llTabContainer.Orientation = Orientation.Vertical;
@@ -70,7 +70,7 @@ namespace LANNERO
             if (this.Width != 0) {
                 llTabBar.LayoutParameters = Style.getLayoutParams(this.Width, tabHeight, 0);
             } else {
-                llTabBar.LayoutParameters = new LinearLayout.LayoutParams(-1,(int)(tabHeight*GlobalContext.Instance.HightFactor));
+                llTabBar.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent,(int)(tabHeight*GlobalContext.Instance.HightFactor));
             }
 
             llTabBar.SetBackgroundColor (Color.Rgb(190,190,190));
@@ -85,10 +85,10 @@ namespace LANNERO
                 TextView lblTabTitle = new TextView (objContext);
 
                 if (!this.FullScreen) {
-                    btnTab.LayoutParameters = new LinearLayout.LayoutParams (-2, (int)(tabHeight * GlobalContext.Instance.HightFactor)); 
+                    btnTab.LayoutParameters = new LinearLayout.LayoutParams (LinearLayout.LayoutParams.WrapContent, (int)(tabHeight * GlobalContext.Instance.HightFactor)); 
                     lblTabTitle.SetTextSize(Android.Util.ComplexUnitType.Px, 13 * GlobalContext.Instance.HightFactor);
                 } else {
-                    btnTab.LayoutParameters = new LinearLayout.LayoutParams (-1, (int)(tabHeight * GlobalContext.Instance.HightFactor),1);
+                    btnTab.LayoutParameters = new LinearLayout.LayoutParams (LinearLayout.LayoutParams.MatchParent, (int)(tabHeight * GlobalContext.Instance.HightFactor),1);
                     lblTabTitle.SetTextSize(Android.Util.ComplexUnitType.Px, 15 * GlobalContext.Instance.HightFactor);
                 }
 
@@ -99,7 +99,7 @@ namespace LANNERO
                 btnTab.SetGravity (GravityFlags.Center);
                 btnTab.Id = LoopCount;
 
-                lblTabTitle.LayoutParameters = new Android.Widget.LinearLayout.LayoutParams (-2, -2);
+                lblTabTitle.LayoutParameters = new Android.Widget.LinearLayout.LayoutParams (LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.WrapContent);
                 lblTabTitle.SetTextColor (Color.Rgb (190, 7, 61));
 
                 lblTabTitle.SetTypeface (Typeface.DefaultBold, TypefaceStyle.Bold);
@@ -115,7 +115,7 @@ namespace LANNERO
                 if (this.Width != 0 && this.Height != 0) {                  
                     llTabBody.LayoutParameters = Style.getLayoutParams (this.Width, this.Height, 0);
                 } else {
-                    llTabBody.LayoutParameters = new LinearLayout.LayoutParams (-1, -1, 1);
+                    llTabBody.LayoutParameters = new LinearLayout.LayoutParams (LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.MatchParent, 1);
                 }
 
                 llTabBody.AddView (tabItem.TabContent);

@@ -77,7 +77,7 @@ namespace LANNERO
 						hitBuilder.Add ("CampaignParams", appLinkIntent.DataString);
 						Dictionary<String,String> newp = new Dictionary<string,string> ();
 						foreach (String pkey in hitBuilder.Keys) {
-							newp.Add (pkey.ToString (), hitBuilder [pkey].ToString ());
+							newp.Add (pkey, hitBuilder [pkey]);
 						}
 
 						tracker.Send (newp);
@@ -124,7 +124,7 @@ namespace LANNERO
 				var sp = p [2].Replace ("badge", "").Trim ();
 				this.RunOnUiThread (() => {
 					var builder = new AlertDialog.Builder (this);
-					var bd = sp.ToString ().Split ('|');
+					var bd = sp.Split ('|');
 					builder.SetTitle (bd [0]);
 					builder.SetMessage (bd [1]);
 					builder.SetCancelable (false);
@@ -155,8 +155,8 @@ namespace LANNERO
 			var o = new ViewModels.VC_NetworkStatus();
 			bool check= o.isNetworkAvailable(this);
 			if (!check) {
-				var ideaintent = new Intent(this,typeof(ViewModels.VC_NetworkStatus));
-				this.StartActivity(ideaintent);
+				var networkStatusIntent = new Intent(this,typeof(ViewModels.VC_NetworkStatus));
+				this.StartActivity(networkStatusIntent);
 				return;
 			}
 			if (CurrentTab == ID)
@@ -208,13 +208,13 @@ namespace LANNERO
 					trans.Commit ();
 
 					if (!string.IsNullOrEmpty (GlobalContext.Instance.PID)) {
-						AF_PropertyDetails vx = new AF_PropertyDetails ();
+						AF_PropertyDetails fragPropertyDetails = new AF_PropertyDetails ();
 						trans = FragmentManager.BeginTransaction ();
-						vx.PropertyID = GlobalContext.Instance.PID;
-						vx.PropertyName = GlobalContext.Instance.Propertyname;
+						fragPropertyDetails.PropertyID = GlobalContext.Instance.PID;
+						fragPropertyDetails.PropertyName = GlobalContext.Instance.Propertyname;
 						trans.Hide (fragSearch);
 
-						trans.Add (Resource.Id.frame_container1, vx);
+						trans.Add (Resource.Id.frame_container1, fragPropertyDetails);
 						trans.AddToBackStack ("Property_Details");
 						trans.Commit ();
 					}
@@ -333,8 +333,7 @@ namespace LANNERO
 			{
 				LANNEROServiceBinder lanneroServiceBinder = service as LANNEROServiceBinder;
 				if (lanneroServiceBinder != null) {
-					var binder = (LANNEROServiceBinder)service;
-					activity.binder = binder;
+					activity.binder = lanneroServiceBinder;
 					activity.isBound = true;
 				}
 			}
@@ -402,7 +401,7 @@ namespace LANNERO
 				var sp = p [2].Replace ("badge", "").Trim ();
 				this.RunOnUiThread (() => {
 					var builder = new AlertDialog.Builder (this);
-					var bd = sp.ToString ().Split ('|');
+					var bd = sp.Split ('|');
 					builder.SetTitle (bd [0]);
 					builder.SetMessage (bd [1]);
 					builder.SetCancelable (false);

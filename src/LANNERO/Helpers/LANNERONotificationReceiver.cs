@@ -24,7 +24,7 @@ using LocationClient = Android.Gms.Location.LocationClient;
 namespace LANNERO
 {
     [BroadcastReceiver]
-    [IntentFilter(new string[] { "LocationUpdated" }, Priority = -1000)]
+    [IntentFilter(new string[] { "LocationUpdated" }, Priority = (int)IntentFilterPriority.LowPriority)]
     public class LANNERONotificationReceiver : BroadcastReceiver, IGoogleApiClientConnectionCallbacks, IGoogleApiClientOnConnectionFailedListener, IGooglePlayServicesClientOnConnectionFailedListener, ILocationListener
     {
         Service objService;
@@ -80,7 +80,7 @@ namespace LANNERO
         private bool IsGooglePlayServicesInstalled(Context context)
         {
             int queryResult = Android.Gms.Common.GooglePlayServicesUtil.IsGooglePlayServicesAvailable(context);
-            if (queryResult == (int)Android.Gms.Common.ConnectionResult.Success)
+            if (queryResult == Android.Gms.Common.ConnectionResult.Success)
             {
                 Log.Info("MainActivity", "Google Play Services is installed on this device.");
                 return true;
@@ -249,7 +249,7 @@ namespace LANNERO
             Log.Info("LocationClient", "Now disconnected from client");
         }
 
-        public void OnConnectionFailed(ConnectionResult bundle)
+        public void OnConnectionFailed(ConnectionResult result)
         {
             Log.Info("LocationClient", "Connection failed, attempting to reach google play services");
         }

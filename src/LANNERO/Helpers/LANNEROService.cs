@@ -74,8 +74,7 @@ namespace LANNERO
 
         List<FEOBG> UpdateFEOL(List<string> symbols)
         {
-            List<FEOBG> results = null;
-            return results;
+            return null;
         }
     }
 }

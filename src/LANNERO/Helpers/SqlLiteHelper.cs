@@ -69,10 +69,10 @@ namespace LANNERO
             }
             db.CreateTable<PushNotificationValues>();
             TableQuery<PushNotificationValues> query = db.Table<PushNotificationValues>().OrderByDescending(t => t.id);
-            PushNotificationValues item2 = query.Select(s => s).FirstOrDefault();
-            return item2.NotificationId;
+            PushNotificationValues latest = query.Select(s => s).FirstOrDefault();
+            return latest.NotificationId;
         }
-        public void NInsertNid(string NID)
+        public void NInsertNid(string propertyName)
         {
             string documentsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
@@ -84,7 +84,7 @@ namespace LANNERO
             db.CreateTable<ProprtyNotification>();
             var pn = new ProprtyNotification()
             {
-                Propertyname = NID
+                Propertyname = propertyName
             };
             db.Insert(pn);
         }
@@ -103,9 +103,9 @@ namespace LANNERO
             db.CreateTable<ProprtyNotification>();
             TableQuery<ProprtyNotification> query = db.Table<ProprtyNotification>().OrderByDescending(t => t.id);
 
-            ProprtyNotification item2 = query.Select(s => s).FirstOrDefault();
+            ProprtyNotification latest = query.Select(s => s).FirstOrDefault();
 
-            return item2.Propertyname;
+            return latest.Propertyname;
         }
     }
 

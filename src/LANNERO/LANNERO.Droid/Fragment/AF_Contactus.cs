@@ -73,7 +73,7 @@ namespace LANNERO
             LinearLayout llbottomnav = rootView.FindViewById<LinearLayout>(Resource.Id.bottomnav);
             ScrollView scrollRoot = rootView.FindViewById<ScrollView>(Resource.Id.scrollRoot);
 
-            llTitlebar.LayoutParameters = new LinearLayout.LayoutParams((int)(GlobalContext.Instance.ScreenWidth), NavBarHeight, 0.00f);
+            llTitlebar.LayoutParameters = new LinearLayout.LayoutParams(GlobalContext.Instance.ScreenWidth, NavBarHeight, 0.00f);
             llTitlebar.SetY(0);
 
             llTitlebar.SetBackgroundResource(Resource.Drawable.toptrans);
@@ -81,7 +81,7 @@ namespace LANNERO
             int Top = (int)(0.5 * gap);
 
             LinearLayout llContact = new LinearLayout(this.Activity);
-            llContact.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            llContact.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             llContact.SetX(padding);
             llContact.SetY(Top);
 
@@ -91,20 +91,20 @@ namespace LANNERO
             RootContainer.AddView(llContact);
 
             Top = gap;
-            var FirstName = new lblBold(this.Activity, objLongEnquiry.lblFamilyName, 0);
-            FirstName.SetX(padding);
-            FirstName.SetY(Top);
-            RootContainer.AddView(FirstName);
+            var FamilyName = new lblBold(this.Activity, objLongEnquiry.lblFamilyName, 0);
+            FamilyName.SetX(padding);
+            FamilyName.SetY(Top);
+            RootContainer.AddView(FamilyName);
 
             NavBarHeight = (int)(GlobalContext.Instance.HightFactor * 35);
-            LinearLayout llFirstname = Style.getRoundedCorner(this.Activity, BaseWidth, NavBarHeight, padding, Top);
+            LinearLayout llFamilyName = Style.getRoundedCorner(this.Activity, BaseWidth, NavBarHeight, padding, Top);
 
-            TextView txtFirstName = Style.getRoundedCornerTextView(this.Activity, BaseWidth, NavBarHeight, "");
-            txtFirstName.SetTextColor(Android.Graphics.Color.Black);
-            txtFirstName.Hint = objLongEnquiry.lblFamilyName;
-            llFirstname.AddView(txtFirstName);
+            TextView txtFamilyName = Style.getRoundedCornerTextView(this.Activity, BaseWidth, NavBarHeight, "");
+            txtFamilyName.SetTextColor(Android.Graphics.Color.Black);
+            txtFamilyName.Hint = objLongEnquiry.lblFamilyName;
+            llFamilyName.AddView(txtFamilyName);
 
-            RootContainer.AddView(llFirstname);
+            RootContainer.AddView(llFamilyName);
 
             
             Top = (int)(1.5 * gap);
@@ -269,7 +269,7 @@ namespace LANNERO
 
             Top = (int)(5 * gap);
             LinearLayout llTitle1 = new LinearLayout(this.Activity);
-            llTitle1.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            llTitle1.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             llTitle1.SetX(padding);
             llTitle1.SetY(Top);
             
@@ -280,7 +280,7 @@ namespace LANNERO
 
             NavBarHeight = (int)(40 * GlobalContext.Instance.HightFactor);
             LinearLayout llSubmit = new LinearLayout(this.Activity);
-            llSubmit.LayoutParameters = new LinearLayout.LayoutParams(-1, -2, 1.0f);
+            llSubmit.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.WrapContent, 1.0f);
             llSubmit.SetGravity(GravityFlags.Center);
             llSubmit.SetY(Top);
 
@@ -292,14 +292,14 @@ namespace LANNERO
                 objLongEnquiry = new L_Enquiry();
 
                 Enquiry objEnquiry = new Enquiry();
-                if (string.IsNullOrEmpty(txtFirstName.Text))
+                if (string.IsNullOrEmpty(txtFamilyName.Text))
                 {
                     MessageBox(objLongEnquiry.lblRequired, objLongEnquiry.lblmsgfname);
                     return;
                 }
                 else
                 {
-                    objEnquiry.FamilyName = txtFirstName.Text;
+                    objEnquiry.FamilyName = txtFamilyName.Text;
                 }
                 if (string.IsNullOrEmpty(txtGivenName.Text))
                 {
@@ -395,7 +395,7 @@ namespace LANNERO
                 srvc.PostEnquiryDetails(objEnquiry, this);
                 this.Activity.RunOnUiThread(() =>
                 {
-                    txtFirstName.Text = string.Empty;
+                    txtFamilyName.Text = string.Empty;
                     txtGivenName.Text = string.Empty;
                     txtEmail.Text = string.Empty;
                     txtComment.Text = string.Empty;
@@ -412,7 +412,7 @@ namespace LANNERO
 
             Top = (int)(5.5 * gap);
             LinearLayout llTitle2 = new LinearLayout(this.Activity);
-            llTitle2.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            llTitle2.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             llTitle2.SetX(padding);
             llTitle2.SetY(Top);
             var title2 = new lblColoredDetail(this.Activity, objLong.TopText, Color.Rgb(190, 7, 61), 0);
@@ -422,7 +422,7 @@ namespace LANNERO
 
             Top = (int)(6 * gap);
             LinearLayout llCallTele = new LinearLayout(this.Activity);
-            llCallTele.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            llCallTele.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             llCallTele.SetX(padding);
             llCallTele.SetY(Top);
             llCallTele.Orientation = Android.Widget.Orientation.Horizontal;
@@ -438,7 +438,7 @@ namespace LANNERO
 
             Top = (int)(6.5 * gap);
             LinearLayout llOnlineChat = new LinearLayout(this.Activity);
-            llOnlineChat.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            llOnlineChat.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             llOnlineChat.SetX(padding);
             llOnlineChat.SetY(Top);
             llOnlineChat.Orientation = Android.Widget.Orientation.Horizontal;
@@ -457,7 +457,7 @@ namespace LANNERO
 
             Top = (int)(7 * gap);
             LinearLayout llSalesOffice = new LinearLayout(this.Activity);
-            llSalesOffice.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            llSalesOffice.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             llSalesOffice.SetX(padding);
             llSalesOffice.SetY(Top);
             llSalesOffice.Orientation = Android.Widget.Orientation.Horizontal;
@@ -478,25 +478,23 @@ namespace LANNERO
 
 
             LinearLayout childLayout1 = new LinearLayout(this.Activity);
-            childLayout1.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            childLayout1.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             var add11 = new lblRegular(this.Activity,objLong.SingaporeOfficeAddress);
             add11.SetX(10*GlobalContext.Instance.HightFactor);
             childLayout1.AddView(add11);
 
-            AccordionItem accord1 = new AccordionItem(objLong.SingaporeOffice,childLayout1, true);
-            lisAccord.Add(accord1);
+            lisAccord.Add(new AccordionItem(objLong.SingaporeOffice,childLayout1, true));
 
             LinearLayout childLayout2 = new LinearLayout(this.Activity);
-            childLayout2.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            childLayout2.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             var add12 = new lblRegular(this.Activity, objLong.IndonesiaOfficeAddress);
             add12.SetX(10 * GlobalContext.Instance.HightFactor);
             childLayout2.AddView(add12);
 
-            AccordionItem accord2 = new AccordionItem(objLong.IndonesiaOffice, childLayout2, true);
-            lisAccord.Add(accord2);
+            lisAccord.Add(new AccordionItem(objLong.IndonesiaOffice, childLayout2, true));
 
             LinearLayout childLayout3 = new LinearLayout(this.Activity);
-            childLayout3.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            childLayout3.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             var add13 = new lblRegular(this.Activity, objLong.MalaysiaOfficeAddress);
             add13.SetX(10 * GlobalContext.Instance.HightFactor);
             childLayout3.AddView(add13);
@@ -505,19 +503,18 @@ namespace LANNERO
 
 
             LinearLayout childLayout4 = new LinearLayout(this.Activity);
-            childLayout4.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, -2);
+            childLayout4.LayoutParameters = new LinearLayout.LayoutParams(BaseWidth, LinearLayout.LayoutParams.WrapContent);
             var add14 = new lblRegular(this.Activity, objLong.ChinaOfficeAddress);
             add14.SetX(10 * GlobalContext.Instance.HightFactor);
             childLayout4.AddView(add14);
 
-            AccordionItem accord3 = new AccordionItem(objLong.ChinaOffice, childLayout4, true);
-            lisAccord.Add(accord3);
+            lisAccord.Add(new AccordionItem(objLong.ChinaOffice, childLayout4, true));
             accord.AddAccordion(this.Activity, lisAccord);
 
             Top = (int)(8.5 * gap);
             LinearLayout llPadding = new LinearLayout(this.Activity);
 
-            llPadding.LayoutParameters = new LinearLayout.LayoutParams(-1, Top);
+            llPadding.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, Top);
             RootContainer.AddView(llPadding);
 
             return rootView;
