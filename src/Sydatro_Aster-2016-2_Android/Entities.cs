@@ -1,5 +1,5 @@
 // Data contracts of the feomobileserv service, named by the generated proxies (proxies.cs,
-// IfeomobileservClient.cs) but missing from the first commit: the members the app reads.
+// IfeomobileservClient.cs): the members the app reads.
 // No Android type here: the server stand-in links this file in.
 using System.Runtime.Serialization;
 

@@ -856,8 +856,7 @@ namespace LANNERO
             {
                 if (e.Error == null && e.Result != null)
                 {
-                    var Source = e.Result.ToArray();
-                    var adapter = new ArrayAdapter<String>(objContext, Android.Resource.Layout.SimpleListItem1, Source);
+                    var adapter = new ArrayAdapter<String>(objContext, Android.Resource.Layout.SimpleListItem1, e.Result.ToArray());
                     objContext.RunOnUiThread(delegate()
                     {
                         txtSearch.Adapter = adapter;
@@ -941,7 +940,7 @@ namespace LANNERO
             objService.propertyCoordinatesAsync(GlobalContext.Instance.LanguageID, GlobalContext.Instance.MainType, GlobalContext.Instance.SubType);
         }
 
-        public void GetBanners(Android.App.Activity objContext, AF_Search aF_Banner, LinearLayout llTabContent, int loadCount)
+        public void GetBanners(Android.App.Activity objContext, AF_Search aF_Search, LinearLayout llTabContent, int loadCount)
         {
 
             objService.promotionbannersCompleted += delegate(object sender, promotionbannersCompletedEventArgs e)
@@ -969,7 +968,7 @@ namespace LANNERO
                             {
                                 GlobalContext.Instance.BannerImgurl = lstBItem[0].BannerImgUrl;
                                 GlobalContext.Instance.BannerLink = lstBItem[0].link;
-                                aF_Banner.BannerPopup();
+                                aF_Search.BannerPopup();
                             }
 
                         }
@@ -1015,7 +1014,7 @@ namespace LANNERO
                        
                    };
 
-                   objService.nearestPropertiesAsync(GlobalContext.Instance.LanguageID, Convert.ToDouble(ObjLocat.Latitude), Convert.ToDouble(ObjLocat.Longitude));
+                   objService.nearestPropertiesAsync(GlobalContext.Instance.LanguageID, ObjLocat.Latitude, ObjLocat.Longitude);
                 
             }
 

@@ -1,5 +1,5 @@
 // The contract of the enquiry service (ServiceReference1), which its generated ServiceClient in
-// Reference.cs implements but the first commit lacks: one Begin/End pair per operation of that client.
+// Reference.cs implements: one Begin/End pair per operation of that client.
 namespace ServiceReference1 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -78,7 +78,7 @@ namespace LANNERO.ViewModels
 					// 5 seconds, stop checking and show the result
 					if(i==10)
 					{
-						if (!isNetworkAvailable2(this)){
+						if (!isNetworkConnected(this)){
 							tvNewsInfo.Text = objNet.lblNetwork;
 						}
 						else if (!checkWebService())
@@ -125,8 +125,8 @@ namespace LANNERO.ViewModels
 			{
 				BasicHttpBinding binding = new BasicHttpBinding(){
 					Name = "basicHttpBinding", 
-					MaxReceivedMessageSize = 2147483647,
-					MaxBufferSize = 2147483647
+					MaxReceivedMessageSize = Int32.MaxValue,
+					MaxBufferSize = Int32.MaxValue
 				};
 
 				var timeOut = new TimeSpan(0,3,0);
@@ -165,8 +165,8 @@ namespace LANNERO.ViewModels
 			
 			try
 			{
-				ConnectivityManager activeNetwork = (ConnectivityManager) obj.GetSystemService(Context.ConnectivityService);
-				mobileNwInfo = activeNetwork.ActiveNetworkInfo.IsConnected;
+				ConnectivityManager connectivityManager = (ConnectivityManager) obj.GetSystemService(Context.ConnectivityService);
+				mobileNwInfo = connectivityManager.ActiveNetworkInfo.IsConnected;
 
 				if(mobileNwInfo == true) 
 				{
@@ -185,12 +185,12 @@ namespace LANNERO.ViewModels
 			return mobileNwInfo;
 		}
 
-		public bool isNetworkAvailable2(Activity obj){
+		public bool isNetworkConnected(Activity obj){
 			
 			try
 			{
-				ConnectivityManager activeNetwork = (ConnectivityManager) obj.GetSystemService(Context.ConnectivityService);
-				mobileNwInfo = activeNetwork.ActiveNetworkInfo.IsConnected;
+				ConnectivityManager connectivityManager = (ConnectivityManager) obj.GetSystemService(Context.ConnectivityService);
+				mobileNwInfo = connectivityManager.ActiveNetworkInfo.IsConnected;
 
 				if(mobileNwInfo == true) 
 					mobileNwInfo = true;

@@ -135,11 +135,9 @@ namespace LANNERO
 			{
                 if(e.Error == null)
 				{
-					var cities = e.Result;
-
 					List<KeyValue> lstTypes = new List<KeyValue>();
 
-					foreach (var item in cities)
+					foreach (var item in e.Result)
 					{
 						lstTypes.Add(new KeyValue(item.city, item.region));
 					}

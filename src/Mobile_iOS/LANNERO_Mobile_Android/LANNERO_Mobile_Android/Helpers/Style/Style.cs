@@ -50,7 +50,7 @@ namespace LANNERO
 
         public static LinearLayout setHeader(Context objContext, LinearLayout llHeader, string strTitle, bool btnBack) {
             LinearLayout llBtns = new LinearLayout(objContext);
-            llBtns.LayoutParameters = new LinearLayout.LayoutParams(-2, -1);
+            llBtns.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.MatchParent);
             llBtns.SetGravity(GravityFlags.CenterVertical);
             ImageView imgBtn = new ImageView(objContext);
             imgBtn.LayoutParameters = new LinearLayout.LayoutParams((int)(47 * GlobalContext.Instance.HightFactor), (int)(40 * GlobalContext.Instance.HightFactor));
@@ -78,7 +78,7 @@ namespace LANNERO
         public static LinearLayout setHeader(Context objContext, LinearLayout llHeader, string strTitle, List<llNavBtn> lstNavBtns, bool btnBack)
         {
             LinearLayout llBtns = new LinearLayout(objContext);
-            llBtns.LayoutParameters = new LinearLayout.LayoutParams(-2, -1);
+            llBtns.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.MatchParent);
             llBtns.SetGravity(GravityFlags.CenterVertical);
             ImageView imgBtn = new ImageView(objContext);
             imgBtn.LayoutParameters = new LinearLayout.LayoutParams((int)(47 * GlobalContext.Instance.HightFactor), (int)(40 * GlobalContext.Instance.HightFactor));
@@ -112,7 +112,7 @@ namespace LANNERO
         public static TextView lblDetail(Context objContext, string strText,int itemtype = 0)
         {
             AutoResizeTextView objTextView = new AutoResizeTextView(objContext);
-            objTextView.LayoutParameters = new LinearLayout.LayoutParams(-1, -1, 1);
+            objTextView.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.MatchParent, 1);
             objTextView.SetTextColor(Android.Graphics.Color.Rgb(190, 7, 61));
 
             objTextView.Gravity = GravityFlags.CenterVertical | GravityFlags.Right;
@@ -136,7 +136,7 @@ namespace LANNERO
         public static TextView lblLink(Context objContext, string strText)
         {
             TextView objTextView = new TextView(objContext);
-            objTextView.LayoutParameters = new LinearLayout.LayoutParams(-2, -1, 0);
+            objTextView.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.MatchParent, 0);
             objTextView.SetTextColor(Android.Graphics.Color.Rgb(190, 7, 61));
             objTextView.Gravity = GravityFlags.Left | GravityFlags.CenterVertical;
 
@@ -158,7 +158,7 @@ namespace LANNERO
 
         public static LinearLayout getThickBorder(Context objContext)
         {
-            RelativeLayout.LayoutParams Param = new RelativeLayout.LayoutParams(-1, (int)(1 * GlobalContext.Instance.HightFactor));
+            RelativeLayout.LayoutParams Param = new RelativeLayout.LayoutParams(RelativeLayout.LayoutParams.MatchParent, (int)(1 * GlobalContext.Instance.HightFactor));
             Param.AddRule(LayoutRules.AlignParentBottom, 1);
             Param.AlignWithParent = true;
             LinearLayout llBorder = new LinearLayout(objContext);
@@ -168,8 +168,7 @@ namespace LANNERO
         }
 
         public static LinearLayout.LayoutParams getLayoutParams(int srcWidth, int srcHight, int srcWeight = 0) {
-            LinearLayout.LayoutParams param = new LinearLayout.LayoutParams((int)(srcWidth * GlobalContext.Instance.HightFactor), (int)(srcHight * GlobalContext.Instance.HightFactor), srcWeight);
-            return param;
+            return new LinearLayout.LayoutParams((int)(srcWidth * GlobalContext.Instance.HightFactor), (int)(srcHight * GlobalContext.Instance.HightFactor), srcWeight);
         }
 
         #endregion;
@@ -200,7 +199,7 @@ namespace LANNERO
             this.SetGravity(GravityFlags.Center);
             this.Orientation = Orientation.Vertical;
             this.SetBackgroundResource(Resource.Drawable.Tabs);
-            this.LayoutParameters = new LinearLayout.LayoutParams(-1, (int)(49 * GlobalContext.Instance.HightFactor), 1.0f);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, (int)(49 * GlobalContext.Instance.HightFactor), 1.0f);
             this.Id = srcID;
             this.NormalImage = srcNormalImage;
             this.ActiveImage = srcActiveImage;
@@ -212,7 +211,7 @@ namespace LANNERO
             this.AddView(imgTab);
 
             TextView lblTab = new TextView(objContext);
-            lblTab.LayoutParameters = new LinearLayout.LayoutParams(-2,-2);
+            lblTab.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent,LinearLayout.LayoutParams.WrapContent);
             lblTab.Text = strTitle;
             lblTab.Id = 20 + srcID;
             lblTab.SetTextColor(Android.Graphics.Color.Rgb(141,152,154));
@@ -225,7 +224,7 @@ namespace LANNERO
         public lblNavTitle(Context objContext, string strText, int srcWeight = 1)
             : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams(-2, -1, srcWeight);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.MatchParent, srcWeight);
             this.Text = strText;
             this.SetX(5 * GlobalContext.Instance.HightFactor);
             this.SetTextColor(Android.Graphics.Color.White);
@@ -269,7 +268,7 @@ namespace LANNERO
         public btnStyle(Context objContext, string strText)
             : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams(-2, (int)(40 * GlobalContext.Instance.HightFactor), 0);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, (int)(40 * GlobalContext.Instance.HightFactor), 0);
             this.Text = strText;
             this.SetTextColor(Android.Graphics.Color.Rgb(81,81,81));
             this.SetTextSize(Android.Util.ComplexUnitType.Px, 15 * GlobalContext.Instance.HightFactor);
@@ -283,7 +282,7 @@ namespace LANNERO
         public lblHomeTitle(Context objContext, string strText)
             : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams(-1, (int)(30 * GlobalContext.Instance.HightFactor), 1);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, (int)(30 * GlobalContext.Instance.HightFactor), 1);
             this.Text = strText;
             this.SetTextColor(Android.Graphics.Color.Rgb(190, 7, 61));
             this.SetTextSize(Android.Util.ComplexUnitType.Px, 15 * GlobalContext.Instance.HightFactor);
@@ -298,7 +297,7 @@ namespace LANNERO
             : base(objContext)
         {
             this.Orientation = Orientation.Vertical;
-            this.LayoutParameters = new LinearLayout.LayoutParams(-1, (int)(44 * GlobalContext.Instance.HightFactor));
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, (int)(44 * GlobalContext.Instance.HightFactor));
             this.SetGravity(GravityFlags.CenterVertical);
             lblBold lblTitle = new lblBold(objContext, strText, 1);
             lblTitle.SetX((int)(10 * GlobalContext.Instance.HightFactor));
@@ -334,7 +333,6 @@ namespace LANNERO
         public bool OnLongClick(View v)
         {
             Console.WriteLine("Long clicked");
-            ClipData data = ClipData.NewPlainText("", "");
 
             v.SetOnDragListener(this);
             return true;
@@ -397,7 +395,7 @@ namespace LANNERO
             this.Index = srcIndex;
             this.ItemType = srcItemType;
             this.Orientation = Orientation.Vertical;
-            this.LayoutParameters = new LinearLayout.LayoutParams(-1, (int)(44 * GlobalContext.Instance.HightFactor));
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, (int)(44 * GlobalContext.Instance.HightFactor));
             this.SetGravity(GravityFlags.CenterVertical);
             lblBold lblTitle = new lblBold(objContext, strText, 1);
             lblTitle.SetX((int)(10 * GlobalContext.Instance.HightFactor));
@@ -405,7 +403,7 @@ namespace LANNERO
 
             LinearLayout llContent = new LinearLayout(objContext);
             llContent.Orientation = Orientation.Horizontal;
-            llContent.LayoutParameters = new LinearLayout.LayoutParams(-1, -1);
+            llContent.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.MatchParent);
             llContent.SetGravity(GravityFlags.CenterVertical);
 
             ImageView imgTitle = new ImageView(objContext);
@@ -436,7 +434,7 @@ namespace LANNERO
         public lblBold(Context objContext, string strText, int srcWeight = 0)
             : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams(-2, -2,srcWeight);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.WrapContent,srcWeight);
             this.Text = strText;
             this.SetX(10 * GlobalContext.Instance.HightFactor);
             this.SetTextColor(Android.Graphics.Color.Rgb(81,81,81));
@@ -452,7 +450,7 @@ namespace LANNERO
         public lblHomeDetail(Context objContext, string strText)
             : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams(-2, (int)(20 * GlobalContext.Instance.HightFactor));
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, (int)(20 * GlobalContext.Instance.HightFactor));
             this.SetTextColor(Android.Graphics.Color.Rgb(81,81,81));
             this.Text = strText;
             this.SetTextSize(Android.Util.ComplexUnitType.Px, 15 * GlobalContext.Instance.HightFactor);
@@ -466,7 +464,7 @@ namespace LANNERO
         public lblPropertyTitle(Context objContext, string strText)
             : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams(-2, -2, 0);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.WrapContent, 0);
             this.Text = strText;
             this.SetX(20 * GlobalContext.Instance.HightFactor);
             this.SetTextColor(Android.Graphics.Color.Rgb(255,251,232));
@@ -497,7 +495,7 @@ namespace LANNERO
         public lblColoredDetail(Context objContext, string strText, Android.Graphics.Color txtColor, int srcWeight=0)
             : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams(-2, -2, srcWeight);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.WrapContent, srcWeight);
             this.Text = strText;
             this.SetX(13 * GlobalContext.Instance.HightFactor);
             this.SetTextColor(txtColor);
@@ -511,7 +509,7 @@ namespace LANNERO
     {
         public lblRegular(Context objContext, string strText) : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams(-2, -2,0);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.WrapContent,0);
             this.SetTextColor(Android.Graphics.Color.Rgb(81, 81, 81));
             this.SetTextSize(Android.Util.ComplexUnitType.Px, 13 * GlobalContext.Instance.HightFactor);
             this.Text = strText;
@@ -525,7 +523,7 @@ namespace LANNERO
     {
         public lblAccordionDesc(Context objContext, string strText) : base(objContext)
         {
-            this.LayoutParameters = new LinearLayout.LayoutParams((int)(280 * GlobalContext.Instance.HightFactor), -2, 0);
+            this.LayoutParameters = new LinearLayout.LayoutParams((int)(280 * GlobalContext.Instance.HightFactor), LinearLayout.LayoutParams.WrapContent, 0);
             this.SetTextColor(Android.Graphics.Color.Rgb(81, 81, 81));
             this.SetTextSize(Android.Util.ComplexUnitType.Px, 13 * GlobalContext.Instance.HightFactor);
             this.Text = strText;
@@ -540,7 +538,7 @@ namespace LANNERO
             : base(objContext)
         {
             this.SetTextColor(Color.White);
-            this.LayoutParameters = new LinearLayout.LayoutParams(-2, -2, 1);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.WrapContent, 1);
             this.Text = strText;
             this.SetX(10 * GlobalContext.Instance.HightFactor);
             this.SetTextColor(Android.Graphics.Color.Rgb(255, 255, 255));
@@ -569,7 +567,7 @@ namespace LANNERO
         public llContainer(Context objContext) : base(objContext)
         {
             this.Orientation = Orientation.Horizontal;
-            this.LayoutParameters = new LinearLayout.LayoutParams(-1, -1, 1.0f);
+            this.LayoutParameters = new LinearLayout.LayoutParams(LinearLayout.LayoutParams.MatchParent, LinearLayout.LayoutParams.MatchParent, 1.0f);
             this.SetGravity(GravityFlags.CenterVertical);
         }
     }
