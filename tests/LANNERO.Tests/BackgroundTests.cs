@@ -3,7 +3,7 @@ using Xunit;
 
 namespace LANNERO.Tests
 {
-	// Issue 8: nearby-property notifications and pushed messages.
+	// Nearby-property notifications and pushed messages.
 	public class BackgroundTests
 	{
 		const string Nearby = "Lannero Residences: Lannero Residences is round the corner: its show flat is open daily, 10am to 7pm.";

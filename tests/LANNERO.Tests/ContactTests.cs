@@ -3,7 +3,7 @@ using Xunit;
 
 namespace LANNERO.Tests
 {
-	// Issue 7: sending an enquiry from Contact Us.
+	// Sending an enquiry from Contact Us.
 	public class ContactTests
 	{
 		static Harness Open ()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace LANNERO.Tests
 {
-	// Issue 6: the Highlights tab.
+	// The Highlights tab.
 	public class HighlightsTests
 	{
 		[Fact]

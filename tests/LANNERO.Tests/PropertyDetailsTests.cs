@@ -2,7 +2,7 @@ using Xunit;
 
 namespace LANNERO.Tests
 {
-	// Issue 5: a property's details and the screens they open.
+	// A property's details and the screens they open.
 	public class PropertyDetailsTests
 	{
 		[Fact]

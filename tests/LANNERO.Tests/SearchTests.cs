@@ -2,7 +2,7 @@ using Xunit;
 
 namespace LANNERO.Tests
 {
-	// Issue 4: searching for property on the Search tab.
+	// Searching for property on the Search tab.
 	public class SearchTests
 	{
 		static Harness Open ()

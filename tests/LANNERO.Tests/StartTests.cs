@@ -2,7 +2,7 @@ using Xunit;
 
 namespace LANNERO.Tests
 {
-	// Issue 3: the app opens on the device; without network or services, its status screen says so.
+	// The app opens on the device; without network or services, its status screen says so.
 	public class StartTests
 	{
 		[Fact]
