@@ -21,6 +21,7 @@ namespace LANNERO
 		public string lblbmsggname { get; set; }
 		public string lblmsgemail { get; set; }
 		public string lblmsgmcode { get; set; }
+		public string lblmsgcountry { get; set; }
 		public string lblmsgmnumber { get; set; }
 		public string lblmsgPOI { get; set; }
 		public string lblmsgcomment { get; set; }
@@ -62,6 +63,7 @@ namespace LANNERO
 				lblbmsggname = "Please Enter Given Name";
 				lblmsgemail = "Please Enter Email";
 				lblmsgmcode = "Please Select Mobile Code";
+				lblmsgcountry = "Please Select Country";
 				lblmsgmnumber = "Please Enter Mobile Number";
 				lblmsgcomment = "Please Enter Comments";
 				lblmsgmnumberLength = "Please Enter 8 Digits Numbers";
@@ -97,6 +99,7 @@ namespace LANNERO
 				lblbmsggname = "请键入名字";
 				lblmsgemail = "请键入电子邮件";
 				lblmsgmcode = "请选择国家代码";
+				lblmsgcountry = "请选择国家";
 				lblmsgmnumber = "请键入手机号码";
 				lblmsgcomment = "请输入评论";
 				lblmsgmnumberLength = "请输入8位数字";

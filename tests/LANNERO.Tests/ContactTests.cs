@@ -39,6 +39,7 @@ namespace LANNERO.Tests
 				var enquiry = h.Store.Enquiries.Single ();
 				Assert.Contains ("Successful\nThank you, Mei Ling Tan.", sent);
 				Assert.Contains ("[field Family Name: ]", sent);
+				Assert.Contains ("[field City: ]", sent);
 				Assert.Equal (new [] { "Tan", "Mei Ling", "mei.tan@example.com", "+62", "91234567", "Indonesia", "ID", "Jakarta", "ID-JK", "Call me after 6pm", "Marina Vista" },
 					new [] { enquiry.Family_name, enquiry.Given_name, enquiry.email, enquiry.MobileCountry_Code, enquiry.mobile_number, enquiry.country,
 						enquiry.countryCode, enquiry.City, enquiry.CityCode, enquiry.Remarks, enquiry.propertyName });
@@ -48,6 +49,13 @@ namespace LANNERO.Tests
 				Assert.DoesNotContain ("Shanghai 200000, China", h.Phone.Screen ());
 				Assert.Contains ("Shanghai 200000, China", h.Run ("tap China Offices"));
 				Assert.Contains ("80000, Johor Bahru, Johor", h.Run ("tap Malaysia Office"));
+
+				// the cleared form asks for the country it lacks
+				h.Run ("type Family Name=Tan");
+				h.Run ("type Given Name=Mei Ling");
+				h.Run ("type Email=mei.tan@example.com");
+				h.Run ("type Mobile No.=91234567");
+				Assert.Contains ("Please Select Country", h.Run ("tap Submit"));
 			}
 		}
 
@@ -78,6 +86,7 @@ namespace LANNERO.Tests
 				Assert.Contains ("The application has stopped unexpectedly. Please try again later.", failed);
 				Assert.DoesNotContain ("Successful", failed);
 				Assert.DoesNotContain ("[HUD", failed);
+				Assert.Contains ("[field Family Name: Tan]", failed);
 			}
 		}
 	}

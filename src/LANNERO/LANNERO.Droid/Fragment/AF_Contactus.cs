@@ -37,6 +37,7 @@ namespace LANNERO
         private TextView txtCityedit;
         private lblBold txtCity;
         private TextView txtCityid;
+        private Action clearForm;
 
         public override void OnCreate(Bundle savedInstanceState)
         {
@@ -239,7 +240,7 @@ namespace LANNERO
             RootContainer.AddView(poi);
             ListView spPOI = new ListView(this.Activity);
             LinearLayout llPOI = Style.getRoundedCorner(this.Activity, BaseWidth, NavBarHeight, padding, Top);
-            lblBold txtPOI = new lblBold(this.Activity, objLongEnquiry.lblCountry, 0);
+            lblBold txtPOI = new lblBold(this.Activity, objLongEnquiry.lblPOI, 0);
             txtPOI.SetWidth(BaseWidth - (int)(30 * GlobalContext.Instance.HightFactor));
             txtPOI.Hint = objLongEnquiry.lblPOI;
 
@@ -352,7 +353,7 @@ namespace LANNERO
                 }
                 if (string.IsNullOrEmpty(txtCountry.Text) || txtCountry.Text == objLongEnquiry.lblCountry)
                 {
-                    MessageBox(objLongEnquiry.lblRequired, objLongEnquiry.lblmsgmcode);
+                    MessageBox(objLongEnquiry.lblRequired, objLongEnquiry.lblmsgcountry);
                     return;
                 }
                 else
@@ -393,7 +394,7 @@ namespace LANNERO
                 objEnquiry.language = GlobalContext.Instance.LanguageID;
                 AndroidHUD.AndHUD.Shared.Show(Activity, null, -1, MaskType.Black);
                 srvc.PostEnquiryDetails(objEnquiry, this);
-                this.Activity.RunOnUiThread(() =>
+                clearForm = new Action(() =>
                 {
                     txtFamilyName.Text = string.Empty;
                     txtGivenName.Text = string.Empty;
@@ -402,7 +403,7 @@ namespace LANNERO
                     txtMobile.Text = string.Empty;
                     txtPOI.Text = string.Empty;
                     txtCountry.Text = string.Empty;
-                    txtCity.Text = string.Empty;
+                    txtCityedit.Text = string.Empty;
                 });
             };
             llSubmit.AddView(Submit);
@@ -537,6 +538,7 @@ namespace LANNERO
         {
             AndroidHUD.AndHUD.Shared.Dismiss(null);
             MessageBox("Successful", result);
+            clearForm();
             LANNERO.LocalDB.AppSettings.TrackView(this.Activity, "Android : Enquiry Submitted");
             
         }

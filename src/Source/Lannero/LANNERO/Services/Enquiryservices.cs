@@ -172,6 +172,7 @@ namespace LANNERO
 							{
 								lstTypes = null;
 								txtCity.Visibility = ViewStates.Gone;
+								objLoading.City = true;
 							}
 						}
 					});
