@@ -231,7 +231,7 @@ namespace LANNERO
             {
                 Thread.Sleep(400);
                 
-                Activity.RunOnUiThread(() =>
+                Activity?.RunOnUiThread(() =>
                 {
                     
                         this.llSearchResults.RemoveAllViews();
@@ -275,7 +275,7 @@ namespace LANNERO
             Thread objThread = new Thread(() =>
             {
                 Thread.Sleep(400);
-                Activity.RunOnUiThread(() =>
+                Activity?.RunOnUiThread(() =>
                 {
                     L_Common objLCommon = new L_Common();
 
@@ -341,7 +341,7 @@ namespace LANNERO
                         this.lstMapPoints.Add(objHM);
                     }
 					Thread.Sleep(100);
-					Activity.RunOnUiThread(() =>
+					Activity?.RunOnUiThread(() =>
 					{
                         getResultCell(i, p.PropertyID, p.PropertyName, p.ImageURL, p.Address, p.NoofBedRooms, p.Price, p.SpecialInstruction);
                         p = null;

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Xunit;
 
 namespace LANNERO.Tests
@@ -74,6 +75,34 @@ namespace LANNERO.Tests
 				string west = h.Run ("tap Properties in the West");
 				Assert.Contains ("marker \"Jurong Lakeside\" at 1.3331,103.7423", west);
 				Assert.DoesNotContain ("Bedok Seaside", west);
+			}
+		}
+
+		[Fact]
+		public void OnAPhoneWritingDecimalCommasTheMapsStillShowWhereThePropertiesAre ()
+		{
+			var culture = CultureInfo.DefaultThreadCurrentCulture;
+			CultureInfo.DefaultThreadCurrentCulture = new CultureInfo ("de-DE");
+			try {
+				using (var h = Open ()) {
+					string home = h.Run ("tap Highlights");
+					Assert.Contains ("[map camera 1.365609,103.812454 zoom 10]", home);
+					Assert.Contains ("marker at 1.2816,103.8636", home);
+
+					h.Run ("tap Search");
+					h.Run ("tap Search");
+					h.Run ("tap Marina Vista");
+					h.Run ("tap Location");
+					string map = h.Run ("tap @location_icon");
+					Assert.Contains ("[map camera 1.2816,103.8636 zoom 14]", map);
+					Assert.Contains ("circle at 1.2816,103.8636 radius 1000 m", map);
+
+					h.Run ("back");
+					h.Run ("back");
+					Assert.Contains ("marker \"Marina Vista\" at 1.2816,103.8636", h.Run ("tap @ic_navbar_map"));
+				}
+			} finally {
+				CultureInfo.DefaultThreadCurrentCulture = culture;
 			}
 		}
 

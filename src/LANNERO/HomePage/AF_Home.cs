@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Linq;
+using System.Globalization;
 
 using Android.App;
 using Android.OS;
@@ -484,7 +485,7 @@ namespace LANNERO
 				gll = new GlobalLayoutListener(() =>
 				{
 					// Move the map's camera to the default location.
-					LatLng defaultLocation = new LatLng(Convert.ToDouble(Latitude), Convert.ToDouble(Longitude));
+					LatLng defaultLocation = new LatLng(Convert.ToDouble(Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(Longitude, CultureInfo.InvariantCulture));
 
 					CameraPosition.Builder builder = CameraPosition.InvokeBuilder();
 					builder.Target(defaultLocation);
@@ -518,7 +519,7 @@ namespace LANNERO
 								foreach (HMapPoint o in lstMapPoints)
 								{
 									MarkerOptions markerOpt1 = new MarkerOptions();
-									markerOpt1.SetPosition(new LatLng(Convert.ToDouble(o.Latitude), Convert.ToDouble(o.Longitude)));
+									markerOpt1.SetPosition(new LatLng(Convert.ToDouble(o.Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(o.Longitude, CultureInfo.InvariantCulture)));
 									_map.AddMarker(markerOpt1);
 									markerOpt1.Dispose();
 								}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 
@@ -126,7 +127,7 @@ namespace LANNERO
                 CameraPosition cameraPosition = null;
                 if (SingleProperty)
                 {
-                    LatLng ll = new LatLng(Convert.ToDouble(Latitude), Convert.ToDouble(Longitude));
+                    LatLng ll = new LatLng(Convert.ToDouble(Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(Longitude, CultureInfo.InvariantCulture));
                     CameraPosition.Builder builder = CameraPosition.InvokeBuilder();
                     builder.Target(ll);
                     builder.Zoom(14);
@@ -215,10 +216,10 @@ namespace LANNERO
                                 //set one marker
 
                                 MarkerOptions objmarkers = new MarkerOptions();
-                                objmarkers.SetPosition(new LatLng(Convert.ToDouble(Latitude), Convert.ToDouble(Longitude)));
+                                objmarkers.SetPosition(new LatLng(Convert.ToDouble(Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(Longitude, CultureInfo.InvariantCulture)));
                                 _map.AddMarker(objmarkers);
                                 CircleOptions circle = new CircleOptions();
-                                circle.InvokeCenter(new LatLng(Convert.ToDouble(Latitude), Convert.ToDouble(Longitude)));
+                                circle.InvokeCenter(new LatLng(Convert.ToDouble(Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(Longitude, CultureInfo.InvariantCulture)));
                                 circle.InvokeRadius(1000);
 
                                 circle.InvokeStrokeWidth(0.1f);
@@ -260,7 +261,7 @@ namespace LANNERO
             {
 
                 MarkerOptions objmarkers = new MarkerOptions();
-                objmarkers.SetPosition(new LatLng(Convert.ToDouble(item.Latitude), Convert.ToDouble(item.Longitude)));
+                objmarkers.SetPosition(new LatLng(Convert.ToDouble(item.Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(item.Longitude, CultureInfo.InvariantCulture)));
                 objmarkers.SetTitle(item.Title);
                 _map.AddMarker(objmarkers);
 
@@ -338,7 +339,7 @@ namespace LANNERO
             {
 
                 Thread.Sleep(400);
-                Activity.RunOnUiThread(new Action(() =>
+                Activity?.RunOnUiThread(new Action(() =>
                 {
                     Service objService = new Service();
                     spLocation = new SearchParameters();
