@@ -1,3 +1,5 @@
+using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace LANNERO.Tests
@@ -46,6 +48,15 @@ namespace LANNERO.Tests
 				h.Run ("tap #Pimgv_Popup_close");
 				Assert.DoesNotContain ("Search Harbourview Properties", h.Run ("back"));
 				Assert.Contains ("== home screen ==", h.Run ("back"));
+			}
+
+			// the network coming back during the wait opens the app by itself
+			using (var h = new Harness (network: false)) {
+				var refresh = Task.Run (() => h.Run ("tap #layoutRefresh"));
+				Thread.Sleep (1000);
+				h.Run ("network on");
+				refresh.Wait ();
+				h.Phone.WaitFor ("Search Harbourview Properties", 3000);
 			}
 		}
 	}

@@ -90,7 +90,7 @@ namespace LANNERO.ViewModels
 						layoutRefresh.Visibility = ViewStates.Visible;
 						AndHUD.Shared.Dismiss();
 						
-					}else if (i%10 == 0)
+					}else if (i%2 == 0)
 					{
 						bool isCheckNetwork = isNetworkAvailable(this);
 						
