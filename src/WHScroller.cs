@@ -170,7 +170,7 @@ namespace LANNERO
 
         public void ScrollRight()
         {
-            if (mActiveFeature <= ItemCount - 1)
+            if (mActiveFeature < ItemCount - 1)
             {
                 mActiveFeature = mActiveFeature + 1;
                 this.SmoothScrollTo((int)Java.Lang.Math.Ceil(mActiveFeature * ItemWidth * GlobalContext.Instance.HightFactor), 0);

@@ -100,7 +100,6 @@ namespace LANNERO
 
 			objService = null;
 
-			AndHUD.Shared.Dismiss (null);
 			return view;
 		}
 

@@ -43,7 +43,7 @@ namespace LANNERO
 			wvImageViewer.LayoutParameters = new TableRow.LayoutParams (GlobalContext.Instance.ScreenWidth, GlobalContext.Instance.ScreenHeight, 1f);
 			wvImageViewer.Settings.BuiltInZoomControls = true;
 			wvImageViewer.Settings.JavaScriptEnabled = true;
-			string data = "<html><head><title>Example</title><meta name=\"viewport\"\"content=\"width=" + (GlobalContext.Instance.BannerWidth / 2).ToString () + ", initial-scale=1 \" /></head>";
+			string data = "<html><head><title>Example</title><meta name=\"viewport\" content=\"width=" + (GlobalContext.Instance.BannerWidth / 2).ToString () + ", initial-scale=1 \" /></head>";
 			data += "<body style='margin:0;padding:0;'><table style='height:100%;margin:0;padding:0;'><tr><td style='vertical-align:middle;'><img alt='' width=\"" + (GlobalContext.Instance.BannerWidth / 2) + "\"  border=\"0\" src=\"" + TextUtils.HtmlEncode (this.imgSrcUrl ?? string.Empty) + "\" /></td></tr></table></body></html>";
 			this.wvImageViewer.LoadData (data, "text/html", null);
 

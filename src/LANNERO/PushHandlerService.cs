@@ -37,6 +37,11 @@ namespace LANNERO
 			System.ServiceModel.EndpointAddress address = GlobalContext.Instance.Endpoint (binding, "https://www.pushservice.example/MobilePushNotifications/MobilePushNotifications.svc");
 			MobilePushNotifications.MobilePushNotificationsClient client = new MobilePushNotifications.MobilePushNotificationsClient (binding, address);
 			string installId = Android.Provider.Settings.Secure.GetString (context.ContentResolver, Android.Provider.Settings.Secure.AndroidId);
+			client.AddDeviceInfoCompleted += (sender, e) => {
+				if (e.Error != null)
+					Log.Error (PushHandlerBroadcastReceiver.TAG, "GCM Registration not saved: " + e.Error.Message);
+				client.CloseAsync ();
+			};
 			client.AddDeviceInfoAsync (context.PackageName, registrationId, GlobalContext.Instance.LanguageID.ToString (), installId, "Android");
 		}
 

@@ -302,7 +302,7 @@ namespace LANNERO
 			GoogleAnalytics ga = GoogleAnalytics.GetInstance (this);
 			ga.ReportActivityStop (this);
 
-			if (isBound) {
+			if (FEOSServiceConnection != null) {
 				// Detach our existing connection.
 				this.UnbindService (FEOSServiceConnection);
 				isBound = false;

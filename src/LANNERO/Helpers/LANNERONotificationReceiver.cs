@@ -11,6 +11,7 @@ using Android.Widget;
 using System.Linq;
 using System.Collections.Generic;
 using System.Text;
+using System.Globalization;
 
 using Android.Content.Res;
 using Android.Text;
@@ -60,7 +61,10 @@ namespace LANNERO
                     locRequest = new Android.Gms.Location.LocationRequest();
                 }
                 else
+                {
                     Android.Util.Log.Error("OnCreate", "Google Play Services is not installed");
+                    return;
+                }
 
                 locClient.Connect();
                 if (locClient.IsConnected)
@@ -70,9 +74,9 @@ namespace LANNERO
                 else
                     Log.Info("LocationClient", "Please wait for client to connect");
             }
-            catch
+            catch (Exception ex)
             {
-                Android.Util.Log.Debug("Notification Error", "Nid");
+                Android.Util.Log.Error("Notification Error", ex.ToString());
             }
 
         }
@@ -174,12 +178,11 @@ namespace LANNERO
 
                                         Android.Util.Log.Info("Property Location ", FEOBG.PList[i].propertyName);
                                         Location location = LocationServices.FusedLocationApi.GetLastLocation(locClient);
-                                        location.Latitude = Convert.ToDouble(FEOBG.PList[i].Latitude);
-                                        location.Longitude = Convert.ToDouble(FEOBG.PList[i].Longitude);
+                                        location.Latitude = Convert.ToDouble(FEOBG.PList[i].Latitude, CultureInfo.InvariantCulture);
+                                        location.Longitude = Convert.ToDouble(FEOBG.PList[i].Longitude, CultureInfo.InvariantCulture);
 
                                         NotificationManager notificationManager = (NotificationManager)CT.GetSystemService(Context.NotificationService);
                                         Notification notification = new Notification(Resource.Drawable.Icon, FEOBG.PList[i].propertyName);
-                                        Random r = new Random();
                                         Intent NIntent = new Intent(CT, typeof(Splash));
 
                                         var ProData = FEOBG.PList[i].WebUrl + "*" + FEOBG.PList[i].ImageUrl + "*" + FEOBG.PList[i].PMessage;
@@ -187,7 +190,7 @@ namespace LANNERO
                                         NIntent.PutExtra("PName", FEOBG.PList[i].propertyName);
                                         NIntent.PutExtra("PData", ProData);
                                         NIntent.AddFlags(ActivityFlags.SingleTop | ActivityFlags.ClearTop);
-                                        PendingIntent pi = PendingIntent.GetActivity(CT, r.Next(), NIntent, 0);
+                                        PendingIntent pi = PendingIntent.GetActivity(CT, i, NIntent, PendingIntentFlags.CancelCurrent);
                                         notification.SetLatestEventInfo(CT, FEOBG.PList[i].propertyName, FEOBG.PList[i].PMessage, pi);
                                         notification.Flags = NotificationFlags.AutoCancel;
                                         notificationManager.Cancel(i);

@@ -26,7 +26,7 @@ namespace LANNERO
         public void PNInsertNid(string NID)
         {
             string documentsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
+            using var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
             bool exists = TableExists("PushNotificationValues", db);
             if (!exists)
             {
@@ -61,7 +61,7 @@ namespace LANNERO
         {
             var PNID = string.Empty;
             string documentsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
+            using var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
             bool exists = TableExists("PushNotificationValues", db);
             if (!exists)
             {
@@ -75,7 +75,7 @@ namespace LANNERO
         public void NInsertNid(string propertyName)
         {
             string documentsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
+            using var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
             bool exists = TableExists("ProprtyNotification", db);
             if (!exists)
             {
@@ -92,7 +92,7 @@ namespace LANNERO
         {
             var PNID = string.Empty;
             string documentsPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
+            using var db = new SQLiteConnection(System.IO.Path.Combine(documentsPath, "notes.db"));
 
             bool exists = TableExists("ProprtyNotification", db);
             if (!exists)

@@ -148,7 +148,7 @@ namespace LANNERO
                     else
                     {
                         objSearch.MinPrice = true;
-                        objSearch.MaxPrice_Error = true;
+                        objSearch.MinPrice_Error = true;
                     }
                 }
 

@@ -441,7 +441,7 @@ namespace LANNERO
             this.SetTextSize(Android.Util.ComplexUnitType.Px, 15 * GlobalContext.Instance.HightFactor);
             this.SetTypeface(Typeface.DefaultBold, TypefaceStyle.Bold);
             this.Gravity = GravityFlags.CenterVertical;
-            this.SetPadding(0, 0, (int)(10 * GlobalContext.Instance.HightFactor), srcWeight);
+            this.SetPadding(0, 0, (int)(10 * GlobalContext.Instance.HightFactor), 0);
         }
     }
 
